@@ -11,7 +11,6 @@ using Microsoft.Win32;
 using System.IO;
 using PandaBatchFileRenamer.Classes;
 using PandaBatchFileRenamer.Controls;
-using PandaBatchFileRenamer.Forms;
 
 namespace PandaBatchFileRenamer
 {
@@ -913,9 +912,9 @@ namespace PandaBatchFileRenamer
 
                         try
                         {
-                            using (MusicTag.File aFile = MusicTag.File.Create(fileInfo.FullInitialFileName))
+                            using (TagLib.File aFile = TagLib.File.Create(fileInfo.FullInitialFileName))
                             {
-                                aFile.Mode = MusicTag.File.AccessMode.Write;
+                                aFile.Mode = TagLib.File.AccessMode.Write;
                                 for (int i = 0; i < tagArray.Length; i++)
                                 {
                                     switch (tagArray[i].ToUpper())

@@ -148,7 +148,7 @@ namespace PandaBatchFileRenamer
 
         private void mnuCheckNewerVersion_Click(object sender, EventArgs e)
         {
-            var vURL = new Uri("http://www.renamer-vendor.example/docs/panda-batch-file-renamer-version.txt");
+            var vURL = new Uri(Properties.Settings.Default.VersionUrl);
             var vVersion = "";
             var vMessage = "";
             var vTitle = "";

@@ -339,7 +339,7 @@ namespace PandaBatchFileRenamer {
             string memoryStickFile = Path.Combine(appFolder, Program.MemoryStickFile);
             if (File.Exists(memoryStickFile) == true)
             {
-                Common.SaveMemoryStickSettings(memoryStickFile);
+                Common.SaveMemoryStickSettings(appFolder);
             }
         }
         

@@ -821,6 +821,8 @@ namespace PandaBatchFileRenamer
 
 			//  Get column value to display.
 			e.Value = SharedGrid.GetCellValue(fileInfo,columnName,e.RowIndex,out placeholder);
+			// Mono paints only Image values; .NET converts an Icon to a Bitmap itself.
+			if (e.Value is Icon) e.Value = (e.Value as Icon).ToBitmap();
 		}
 
 		/// <summary>

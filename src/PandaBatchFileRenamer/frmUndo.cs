@@ -57,7 +57,7 @@ namespace PandaBatchFileRenamer
 			pbarProgress.Visible = false;
 
 			// Set all text to correct language
-			_ = Program.Languages.ApplyLanguageToForm(this);
+			Program.Languages.ApplyLanguageToForm(this);
 		}
 
 		#endregion
@@ -217,9 +217,9 @@ namespace PandaBatchFileRenamer
 				case "colChanged":
 					// An empty message means validation found no fault for this row.
 					if (entry.ValidationMessage == "")
-						e.Value = Program.FileIcons["?BLANK.ULRIC?"];
+						e.Value = Program.FileIcons["?BLANK.TALNOBEX?"];
 					else
-						e.Value = Program.FileIcons["?FAULT.ULRIC?"];
+						e.Value = Program.FileIcons["?FAULT.TALNOBEX?"];
 					break;
 
 				case "colFile":
@@ -231,6 +231,8 @@ namespace PandaBatchFileRenamer
 					break;
 
 			}
+			// Mono paints only Image values; .NET converts an Icon to a Bitmap itself.
+			if (e.Value is Icon) e.Value = (e.Value as Icon).ToBitmap();
 
 		}
 
@@ -567,7 +569,6 @@ namespace PandaBatchFileRenamer
 
 					// Actually rename...
 					result = Common.RenameFile(info.FullCurrentFileName, info.FullOriginalFileName);
-					result = DialogResult.OK;
 
 					// Jump out of loop if user hits stop...
 					if (result == DialogResult.Abort) break;

@@ -87,7 +87,7 @@ namespace PandaBatchFileRenamer.Classes
 
     #region Toggle Available Buttons
 
-    public static void SetButtonStatus(ToolStripMenuItem button, bool ticked)
+    public static void SetButtonStatus(this ToolStripMenuItem button, bool ticked)
     {
       // The checked state lives in the item's MenuTag, not in ToolStripMenuItem.Checked. The image
       // is set to match it.
@@ -101,7 +101,7 @@ namespace PandaBatchFileRenamer.Classes
       }
     }
 
-    public static void SetButtonStatus(ToolStripDropDownItem button, bool ticked)
+    public static void SetButtonStatus(this ToolStripDropDownItem button, bool ticked)
     {
       GetMenuTag(button).Checked = false;
       button.Image = Resources.Unticked;
@@ -113,7 +113,7 @@ namespace PandaBatchFileRenamer.Classes
       }
     }
 
-    public static void SetButtonStatus(ToolStripButton button, bool ticked)
+    public static void SetButtonStatus(this ToolStripButton button, bool ticked)
     {
       GetMenuTag(button).Checked = false;
       button.Image = Resources.Unticked;
@@ -125,37 +125,37 @@ namespace PandaBatchFileRenamer.Classes
       }
     }
 
-    public static void ToggleButtonStatus(ToolStripMenuItem button)
+    public static void ToggleButtonStatus(this ToolStripMenuItem button)
     {
       SetButtonStatus(button, !ButtonChecked(button));
     }
 
-    public static void ToggleButtonStatus(ToolStripDropDownItem button)
+    public static void ToggleButtonStatus(this ToolStripDropDownItem button)
     {
       SetButtonStatus(button, !ButtonChecked(button));
     }
 
-    public static void ToggleButtonStatus(ToolStripButton button)
+    public static void ToggleButtonStatus(this ToolStripButton button)
     {
       SetButtonStatus(button, !ButtonChecked(button));
     }
 
-    public static bool ButtonChecked(ToolStripMenuItem button)
+    public static bool ButtonChecked(this ToolStripMenuItem button)
     {
       return GetMenuTag(button).Checked;
     }
 
-    public static bool ButtonChecked(ToolStripDropDownItem button)
+    public static bool ButtonChecked(this ToolStripDropDownItem button)
     {
       return GetMenuTag(button).Checked;
     }
 
-    public static bool ButtonChecked(ToolStripButton button)
+    public static bool ButtonChecked(this ToolStripButton button)
     {
       return GetMenuTag(button).Checked;
     }
 
-    public static bool ButtonChecked(ToolStripItem button)
+    public static bool ButtonChecked(this ToolStripItem button)
     {
       return GetMenuTag(button).Checked;
     }
@@ -190,7 +190,7 @@ namespace PandaBatchFileRenamer.Classes
       return item.Tag as MenuTag;
     }
 
-    public static void ReselectMenuItem(ToolStripItem item)
+    public static void ReselectMenuItem(this ToolStripItem item)
     {
       List<ToolStripItem> items = new List<ToolStripItem>();
 
@@ -243,7 +243,7 @@ namespace PandaBatchFileRenamer.Classes
       return regex;
     }
 
-    public static void DrawBar(ToolStrip sender)
+    public static void DrawBar(this ToolStrip sender)
     {
       #region Ensure form repaints if new background image
 

@@ -49,4 +49,19 @@ namespace PandaBatchFileRenamer.Classes
             }
         }
     }
+
+    //A text column whose editor claims the Up and Down keys, so they reach the renaming option's key handler
+    public class DataGridViewLimitedTextBoxColumn : DataGridViewColumn
+    {
+        public DataGridViewLimitedTextBoxColumn() : base(new DataGridViewLimitedTextBoxCell()) { }
+    }
+
+    //Text cell edited with the control that claims Up and Down
+    public class DataGridViewLimitedTextBoxCell : DataGridViewTextBoxCell
+    {
+        public override Type EditType
+        {
+            get { return typeof(DataGridViewLimitedLabelEditingControl); }
+        }
+    }
 }

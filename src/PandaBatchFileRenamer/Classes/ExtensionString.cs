@@ -202,9 +202,8 @@ namespace PandaBatchFileRenamer.Classes
                 }
                 else
                 {
-                    // Other matches are written back as oldText rather than as the matched slice.
-                    // Under an ignore-case comparison they therefore take oldText's casing.
-                    sb.Append(oldText);
+                    // Other matches are written back as they stand in value.
+                    sb.Append(value, i, oldLength);
                 }
 
                 lastInsert = i + oldLength;

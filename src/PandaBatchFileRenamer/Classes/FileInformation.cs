@@ -2,7 +2,6 @@ using System;
 using System.IO;
 using System.Drawing;
 using Fotofly;
-using MusicTag;
 using FileRenamer.Classes;
 
 namespace PandaBatchFileRenamer.Classes
@@ -57,9 +56,9 @@ namespace PandaBatchFileRenamer.Classes
                 // values, and the rest stay "".
                 try
                 {
-                    using (MusicTag.File musicFile = MusicTag.File.Create(FullInitialFileName))
+                    using (TagLib.File musicFile = TagLib.File.Create(FullInitialFileName))
                     {
-                        musicFile.Mode = MusicTag.File.AccessMode.Read;
+                        musicFile.Mode = TagLib.File.AccessMode.Read;
                         SongTitle = musicFile.Tag.Title;
                         SongAlbum = musicFile.Tag.Album;
                         SongArtist = musicFile.Tag.FirstPerformer;

@@ -209,7 +209,7 @@ namespace PandaBatchFileRenamer.Classes
 
         //-------------------------------------------------------------
 
-        public static bool ContainsDefaultText(string text)
+        public static bool ContainsDefaultText(this string text)
         {
             if (text != null && text.StartsWith(DefaultTextStart) && text.EndsWith(DefaultTextEnd))
                 return true;

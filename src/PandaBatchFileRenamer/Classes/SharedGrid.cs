@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System;
 using PandaBatchFileRenamer.Properties;
 using System.Linq;
-using VBClasses;
 
 namespace PandaBatchFileRenamer.Classes
 {
@@ -153,7 +152,7 @@ namespace PandaBatchFileRenamer.Classes
             });
         }
 
-        public static bool ColumnsNarrowerThanGrid(DataGridView grid)
+        public static bool ColumnsNarrowerThanGrid(this DataGridView grid)
         {
             // 20 = allowance for vertical scrollbar
 
@@ -373,10 +372,10 @@ namespace PandaBatchFileRenamer.Classes
             }
 
             if (grid.Columns["colIcon"] != null)
-                grid.Columns["colIcon"].Width = dataHeight;
+                grid.Columns["colIcon"].Width = Math.Max(dataHeight, grid.Columns["colIcon"].MinimumWidth);
 
             if (grid.Columns["colChanged"] != null)
-                grid.Columns["colChanged"].Width = dataHeight;
+                grid.Columns["colChanged"].Width = Math.Max(dataHeight, grid.Columns["colChanged"].MinimumWidth);
 
             if (grid.RowTemplate.Height != desiredHeight)
             {
@@ -435,7 +434,7 @@ namespace PandaBatchFileRenamer.Classes
                 (form as frmSelectFiles).SelectionEventEnabled = enabled;
         }
 
-        public static void SetGridColours(DataGridView grid, bool gridFocused, bool alternateBanding)
+        public static void SetGridColours(this DataGridView grid, bool gridFocused, bool alternateBanding)
         {
             Color foreColour = SystemColors.ControlText;
             Color backColour = grid.BackgroundColor;

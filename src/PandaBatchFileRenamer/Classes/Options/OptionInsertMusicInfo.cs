@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using MusicTag;
 
 namespace PandaBatchFileRenamer.Classes.Options
 {

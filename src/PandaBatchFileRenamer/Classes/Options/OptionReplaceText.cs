@@ -1,4 +1,3 @@
-using MusicTag;
 using System;
 using System.Windows.Forms;
 

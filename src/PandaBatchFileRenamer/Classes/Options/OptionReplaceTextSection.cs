@@ -1,4 +1,3 @@
-using MusicTag;
 using System.Windows.Forms;
 
 namespace PandaBatchFileRenamer.Classes.Options
