@@ -412,8 +412,7 @@ namespace PandaBatchFileRenamer
             var fileInfo = Program.FileList[e.RowIndex];
             string finalValue;
             e.Value = SharedGrid.GetCellValue(fileInfo, columnName, e.RowIndex, out finalValue);
-            // Mono paints only Image values; .NET converts an Icon to a Bitmap itself.
-            if (e.Value is Icon) e.Value = (e.Value as Icon).ToBitmap();
+            e.Value = SharedGrid.ToImageCellValue(e.Value, grdFiles.Columns[e.ColumnIndex]);
         }
 
         private void grdFiles_CellMouseEnter(object sender, DataGridViewCellEventArgs e)

@@ -420,6 +420,7 @@ namespace PandaBatchFileRenamer
         private void LoadSettingsMain()
         {
             Common.SetButtonStatus(mnuAlwaysOnTop, Properties.Settings.Default.AlwaysOnTop);
+            TopMost = Properties.Settings.Default.AlwaysOnTop;
             Common.SetButtonStatus(mnuMinimiseToSystemTray, Properties.Settings.Default.TrayWhenMinimised);
             Common.SetButtonStatus(mnuCloseToSystemTray, Properties.Settings.Default.TrayWhenClosed);
             Common.SetButtonStatus(mnuSafeMode, Properties.Settings.Default.SafeMode);

@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Linq;
 using System.ComponentModel;
 using System.Windows.Forms;
 using PandaBatchFileRenamer.Classes;
@@ -27,8 +29,16 @@ namespace PandaBatchFileRenamer
             string enabled;
             string width;
 
+            // The columns are built in the DISPLAYINDEX order that SaveColumnSettings writes, so
+            // grid, menu and settings keep one order. ApplySettingsPatch_1_5's entries have none
+            // and stay last.
+            StringCollection details = PandaBatchFileRenamer.Properties.Settings.Default.ColumnDetails;
+            string[] ordered = details.Cast<string>().OrderBy(SavedDisplayIndex).ToArray();
+            details.Clear();
+            details.AddRange(ordered);
+
             // Read in the column definitions
-            definitions = new ArrayList(PandaBatchFileRenamer.Properties.Settings.Default.ColumnDetails);
+            definitions = new ArrayList(details);
 
             // Add columns to the grid
             DataGridViewColumn[] columns = new DataGridViewColumn[definitions.Count];
@@ -107,6 +117,12 @@ namespace PandaBatchFileRenamer
                     column.DefaultCellStyle.ForeColor = System.Drawing.Color.Blue;
                 }
 
+                // ApplySettingsPatch_1_5's entries have no FILL.
+                if (columnRawData.Contains("|FILL=TRUE|"))
+                {
+                    column.AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+                }
+
                 CreateViewColumnMenuItem(column, menuCaption, enabled);
 
                 columns[i] = column;
@@ -116,6 +132,16 @@ namespace PandaBatchFileRenamer
             // The definitions must include a column named colFile for this line to work.
             grdFiles.Columns["colFile"].HeaderCell.SortGlyphDirection = SortOrder.Ascending;
             SharedGrid.SetDefaultRowHeight(this);
+        }
+
+        private static int SavedDisplayIndex(string details)
+        {
+            foreach (string field in details.Split('|'))
+            {
+                if (field.StartsWith("DISPLAYINDEX="))
+                    return int.Parse(field.Substring("DISPLAYINDEX=".Length));
+            }
+            return int.MaxValue;
         }
 
         /// <summary>

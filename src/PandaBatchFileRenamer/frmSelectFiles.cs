@@ -821,8 +821,7 @@ namespace PandaBatchFileRenamer
 
 			//  Get column value to display.
 			e.Value = SharedGrid.GetCellValue(fileInfo,columnName,e.RowIndex,out placeholder);
-			// Mono paints only Image values; .NET converts an Icon to a Bitmap itself.
-			if (e.Value is Icon) e.Value = (e.Value as Icon).ToBitmap();
+			e.Value = SharedGrid.ToImageCellValue(e.Value, grdFiles.Columns[e.ColumnIndex]);
 		}
 
 		/// <summary>

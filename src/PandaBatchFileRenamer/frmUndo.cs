@@ -50,8 +50,8 @@ namespace PandaBatchFileRenamer
 			conGap.BackColor = this.BackColor;
 
 			// Force two small columns to be the width of a single character in the grid.
-			grdFiles.Columns["colChanged"].Width = Common.GetTextSize("W", grdFiles).Width + grdFiles.Columns["colChanged"].DividerWidth;
-			grdFiles.Columns["colIcon"].Width = Common.GetTextSize("W", grdFiles).Width + grdFiles.Columns["colChanged"].DividerWidth;
+			grdFiles.Columns["colChanged"].Width = Math.Max(Common.GetTextSize("W", grdFiles).Width + grdFiles.Columns["colChanged"].DividerWidth, grdFiles.Columns["colChanged"].MinimumWidth);
+			grdFiles.Columns["colIcon"].Width = Math.Max(Common.GetTextSize("W", grdFiles).Width + grdFiles.Columns["colChanged"].DividerWidth, grdFiles.Columns["colIcon"].MinimumWidth);
 
 			clkStop.Visible = false;
 			pbarProgress.Visible = false;
@@ -231,8 +231,7 @@ namespace PandaBatchFileRenamer
 					break;
 
 			}
-			// Mono paints only Image values; .NET converts an Icon to a Bitmap itself.
-			if (e.Value is Icon) e.Value = (e.Value as Icon).ToBitmap();
+			e.Value = SharedGrid.ToImageCellValue(e.Value, grdFiles.Columns[e.ColumnIndex]);
 
 		}
 

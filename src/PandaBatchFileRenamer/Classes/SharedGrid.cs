@@ -272,6 +272,19 @@ namespace PandaBatchFileRenamer.Classes
             return null;
         }
 
+        /// <summary>
+        /// Mono's image cells paint only Image values, and a cross where there is none; .NET
+        /// converts an Icon itself and paints nothing for null. This hands Mono what .NET paints.
+        /// </summary>
+        public static object ToImageCellValue(object value, DataGridViewColumn column)
+        {
+            if (value is Icon)
+                return (value as Icon).ToBitmap();
+            if (value == null && column is DataGridViewImageColumn)
+                return Resources.Blank;
+            return value;
+        }
+
         public static string FormatDate(DateTime date)
         {
             // MinValue stands for "no date" and is shown as blank.

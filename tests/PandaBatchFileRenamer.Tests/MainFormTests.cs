@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using PandaBatchFileRenamer.Classes;
+using PandaBatchFileRenamer.Controls;
+using Xunit;
+
+namespace PandaBatchFileRenamer.Tests
+{
+    /// <summary>The main window's jobs, through its own handlers.</summary>
+    public class MainFormTests
+    {
+        private readonly frmMain fMain;
+        private readonly string fFolder;
+
+        public MainFormTests()
+        {
+            fMain = TestSupport.StartMain();
+            fFolder = TestSupport.NewFolder();
+        }
+
+        private void AddFiles(params string[] names)
+        {
+            fMain.AddFiles(names.Select(name => new FileInformation(TestSupport.NewFile(fFolder, name))).ToList());
+        }
+
+        private RenamingOption AddOption(RenamingOptionType type, int cell, string value)
+        {
+            RenamingOption option = (RenamingOption)TestSupport.Call(fMain, "CreateRenamingOptionControl", type, true);
+            option.Grid[cell, 0].Value = value;
+            return option;
+        }
+
+        private static ToolStripItem Item(ToolStripItemCollection items, string text)
+        {
+            return items.Cast<ToolStripItem>().First(item => item.Text == text);
+        }
+
+        [Fact]
+        public void StartBuildsTheColumnsFromTheDefaultSettings()
+        {
+            DataGridView grid = fMain.FileGrid;
+            Assert.Equal(20, grid.Columns.Count);
+            Assert.Equal("colChanged", grid.Columns[0].Name);
+            Assert.True(grid.Columns["colPreview"].Visible);
+            Assert.False(grid.Columns["colArtist"].Visible);
+            Assert.Equal("Final file name", grid.Columns["colPreview"].HeaderText);
+            ToolStripMenuItem columns = TestSupport.Field<ToolStripMenuItem>(fMain, "mnuViewSelectColumns");
+            Assert.False(columns.DropDownItems["mnucolChanged"].Enabled);
+        }
+
+        [Fact]
+        public void MovedAndFilledColumnsComeBackInPlace()
+        {
+            fMain.FileGrid.Columns["colSize"].DisplayIndex = 2;
+            fMain.FileGrid.Columns["colFolder"].AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill;
+            string order = ColumnOrder();
+            TestSupport.Call(fMain, "SaveColumnSettings");
+
+            TestSupport.Call(fMain, "DisplayColumns");
+
+            Assert.Equal(order, ColumnOrder());
+            Assert.Equal(DataGridViewAutoSizeColumnMode.Fill, fMain.FileGrid.Columns["colFolder"].AutoSizeMode);
+        }
+
+        private string ColumnOrder()
+        {
+            return string.Join(" ", fMain.FileGrid.Columns.Cast<DataGridViewColumn>().OrderBy(column => column.DisplayIndex).Select(column => column.Name));
+        }
+
+        [Fact]
+        public void SettingsRoundTripThroughTheMemoryStickFile()
+        {
+            string stickFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Program.MemoryStickFile);
+            File.WriteAllText(stickFile, "");
+            try
+            {
+                Properties.Settings.Default.SafeMode = true;
+                Properties.Settings.Default.ThumbnailHeight = 90;
+                Properties.Settings.Default.ButtonSkinColour = System.Drawing.Color.FromArgb(255, 10, 20, 30);
+                TestSupport.Call(fMain, "frmMain_FormClosing", fMain, new FormClosingEventArgs(CloseReason.UserClosing, false));
+
+                Properties.Settings.Default.Reset();
+                Common.LoadMemoryStickSettings();
+
+                Assert.True(Properties.Settings.Default.SafeMode);
+                Assert.Equal(90, Properties.Settings.Default.ThumbnailHeight);
+                Assert.Equal(20, Properties.Settings.Default.ButtonSkinColour.G);
+                Assert.Equal(20, Properties.Settings.Default.ColumnDetails.Count);
+            }
+            finally
+            {
+                File.Delete(stickFile);
+            }
+        }
+
+        [Fact]
+        public void LanguageSwitchRelabelsTheOpenWindow()
+        {
+            Label label = TestSupport.Field<Label>(fMain, "lblAddFilesToBeRenamed");
+            Program.Languages.SetLanguage(Language.French);
+            Assert.Equal("Ajouter des fichiers à renommer", label.Text);
+            Program.Languages.SetLanguage(Language.English);
+            Assert.Equal("Add files to be renamed", label.Text);
+        }
+
+        [Fact]
+        public void SetupColumnsMusicShowsTheMusicColumns()
+        {
+            TestSupport.Answering("frmSetupColumns", form => TestSupport.Click(form, "clkMusic_Click"),
+                () => TestSupport.Click(fMain, "mnuDefaultColumnOptions_Click"));
+
+            DataGridView grid = fMain.FileGrid;
+            Assert.True(grid.Columns["colArtist"].Visible && grid.Columns["colDuration"].Visible);
+            Assert.False(grid.Columns["colDateModified"].Visible);
+        }
+
+        [Fact]
+        public void RenameAllThenUndoRestoresTheNames()
+        {
+            AddFiles("a.txt", "b.txt");
+            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            Assert.Equal("x_a.txt", Program.FileList[0].FinalFileName);
+
+            TestSupport.Answering("frmRenameFiles", form => TestSupport.Click(form, "clkRenameAll_Click"),
+                () => TestSupport.Click(fMain, "clkRenameAllFiles_Click"));
+
+            Assert.True(File.Exists(Path.Combine(fFolder, "x_a.txt")) && File.Exists(Path.Combine(fFolder, "x_b.txt")));
+            string[] log = File.ReadAllLines(Common.UndoFileName);
+            Assert.Matches(@"^\d{14}\*.*a\.txt\*.*x_a\.txt$", log[0]);
+
+            TestSupport.Call(fMain, "CreateUndoHistoryList");
+            ToolStripDropDownButton history = TestSupport.Field<ToolStripDropDownButton>(fMain, "clkUndoRenaming");
+            TestSupport.Answering("frmUndo", form => { TestSupport.Click(form, "clkUndoAllChanges_Click"); form.Close(); },
+                () => history.DropDownItems[0].PerformClick());
+
+            Assert.True(File.Exists(Path.Combine(fFolder, "a.txt")) && File.Exists(Path.Combine(fFolder, "b.txt")));
+            Assert.Equal("a.txt", Program.FileList[0].InitialFileName);
+        }
+
+        [Fact]
+        public void SafeModeAndClashesBlockRenaming()
+        {
+            AddFiles("a.txt", "b.txt");
+            AddOption(RenamingOptionType.RemoveAllText, 0, "Remove all text");
+            ToolStripButton renameAll = TestSupport.Field<ToolStripButton>(fMain, "clkRenameAllFiles");
+            Assert.True(renameAll.Enabled);
+
+            List<string> messages = TestSupport.DismissingMessages(() => TestSupport.Click(fMain, "mnuValidateFileNames_Click"));
+            Assert.Equal(new[] { "Error" }, messages);
+            Assert.Equal("New file name is created twice.", Program.FileList[0].ValidationMessage);
+
+            TestSupport.Click(fMain, "mnuSafeMode_Click");
+            TestSupport.Call(fMain, "RefreshList");
+            Assert.False(renameAll.Enabled);
+        }
+
+        [Fact]
+        public void RenameToANameInUseIsRefused()
+        {
+            AddFiles("a.txt", "b.txt");
+            fMain.FileGrid.Rows[0].Selected = true;
+            List<string> messages = TestSupport.DismissingMessages(() => TestSupport.Answering("frmFilePrompt", form =>
+            {
+                TestSupport.Field<TextBox>(form, "txtName").Text = "b.txt";
+                TestSupport.Click(form, "clkOk_Click");
+            }, () => TestSupport.Click(fMain, "mnuRenameFileTo_Click")));
+
+            Assert.Equal(new[] { "Error" }, messages);
+            Assert.True(File.Exists(Path.Combine(fFolder, "a.txt")));
+            Assert.Equal("a.txt", Program.FileList[0].InitialFileName);
+        }
+
+        [Fact]
+        public void RenameFileToRenamesTheSelectedFile()
+        {
+            AddFiles("a.txt");
+            fMain.FileGrid.Rows[0].Selected = true;
+            TestSupport.Answering("frmFilePrompt", form =>
+            {
+                TestSupport.Field<TextBox>(form, "txtName").Text = "c.txt";
+                TestSupport.Click(form, "clkOk_Click");
+            }, () => TestSupport.Click(fMain, "mnuRenameFileTo_Click"));
+
+            Assert.True(File.Exists(Path.Combine(fFolder, "c.txt")));
+            Assert.Equal("c.txt", Program.FileList[0].InitialFileName);
+        }
+
+        [Fact]
+        public void SavedOptionListLoadsTheSameOptions()
+        {
+            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            AddOption(RenamingOptionType.ReplaceText, 3, "new");
+            string listName = "list " + Guid.NewGuid().ToString("N");
+            TestSupport.Answering("frmFilePrompt", form =>
+            {
+                TestSupport.Field<TextBox>(form, "txtName").Text = listName;
+                TestSupport.Click(form, "clkOk_Click");
+            }, () => TestSupport.Click(fMain, "mnuSaveRenamingOptionsAs_Click"));
+            string listFile = Path.Combine(Program.FavouritesFolder, listName);
+            Assert.True(File.Exists(listFile));
+
+            TestSupport.Call(fMain, "RemoveAllRenamingOptions");
+            TestSupport.Call(fMain, "LoadRenamingOptions", listFile);
+
+            List<RenamingOption> options = TestSupport.Field<Control>(fMain, "conOptionList").Controls.OfType<RenamingOption>().ToList();
+            Assert.Equal(new[] { RenamingOptionType.ReplaceText, RenamingOptionType.InsertText }, options.Select(option => option.RenamingOptionType).ToArray());
+            Assert.Equal("new", options[0].Grid[3, 0].Value);
+            Assert.Equal("x_", options[1].Grid[1, 0].Value);
+            File.Delete(listFile);
+        }
+
+        [Fact]
+        public void AFileThatIsNotAnOptionListIsRefused()
+        {
+            string notAList = TestSupport.NewFile(fFolder, "notes", "some text");
+            List<string> messages = TestSupport.DismissingMessages(() => TestSupport.Call(fMain, "LoadRenamingOptions", notAList));
+            Assert.Equal(new[] { "Error" }, messages);
+        }
+    }
+}
