@@ -59,17 +59,18 @@ namespace PandaBatchFileRenamer.Classes
                     using (TagLib.File musicFile = TagLib.File.Create(FullInitialFileName))
                     {
                         musicFile.Mode = TagLib.File.AccessMode.Read;
-                        SongTitle = musicFile.Tag.Title;
-                        SongAlbum = musicFile.Tag.Album;
-                        SongArtist = musicFile.Tag.FirstPerformer;
+                        // The tag library gives null for a missing field; the fields stay "".
+                        SongTitle = musicFile.Tag.Title ?? "";
+                        SongAlbum = musicFile.Tag.Album ?? "";
+                        SongArtist = musicFile.Tag.FirstPerformer ?? "";
                             // Only an empty performer string triggers the fallback to the first
                             // album artist.
                             if (SongArtist == "")
-                                SongArtist = musicFile.Tag.FirstAlbumArtist;
+                                SongArtist = musicFile.Tag.FirstAlbumArtist ?? "";
                         SongTrackNo = musicFile.Tag.Track.ToString();
                         SongYear = musicFile.Tag.Year.ToString();
-                        SongGenre = musicFile.Tag.FirstGenre;
-                        SongComment = musicFile.Tag.Comment;
+                        SongGenre = musicFile.Tag.FirstGenre ?? "";
+                        SongComment = musicFile.Tag.Comment ?? "";
 
                         TimeSpan t = musicFile.Properties.Duration;
                         // Only the Minutes and Seconds parts are used, so 1:02:05 becomes "02:05".
