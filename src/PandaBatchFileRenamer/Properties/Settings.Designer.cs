@@ -309,7 +309,7 @@ namespace PandaBatchFileRenamer.Properties
 
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute(@"100, 149, 237")]
+        [global::System.Configuration.DefaultSettingValueAttribute(@"90, 140, 220")]
         public global::System.Drawing.Color ButtonSkinColour
         {
             get
