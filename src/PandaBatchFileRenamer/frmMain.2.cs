@@ -24,8 +24,10 @@ namespace PandaBatchFileRenamer
                 grdFiles.Focus();
             }
             var option = new RenamingOption();
-            option.Parent = conOptionList;
+            // The columns are built before the option is parented: Mono loads it then, and its
+            // first row would otherwise begin an edit in a grid that has no columns yet.
             option.RenamingOptionType = renamingOptionType;
+            option.Parent = conOptionList;
             option.Enter += vControl_Enter;
             option.RenamingOptionCellKeyDown += vControl_CellKeyDown;
             option.RemoveRequest += vControl_RemoveRequest;
