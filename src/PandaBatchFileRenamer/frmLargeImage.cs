@@ -12,7 +12,9 @@ namespace PandaBatchFileRenamer
         {
             InitializeComponent();
 
-            Common.CentreForm(this, Application.OpenForms[0] as frmMain);
+            // Kept above the main window, whose selection it follows
+            Owner = Application.OpenForms[0];
+            Common.CentreForm(this, Owner as frmMain);
 
             Program.Languages.ApplyLanguageToForm(this);
         }

@@ -1,3 +1,4 @@
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -25,6 +26,28 @@ namespace PandaBatchFileRenamer.Tests
             }, () => TestSupport.Click(main, "clkAddFiles_Click"));
 
             Assert.Equal(new[] { "a.txt", "b.TXT" }, Program.FileList.Select(file => file.InitialFileName).OrderBy(name => name).ToArray());
+        }
+        [Fact]
+        public void FilesAndFoldersDroppedOrOnTheClipboardAreAdded()
+        {
+            frmMain main = TestSupport.StartMain();
+            string folder = TestSupport.NewFolder();
+            string file = TestSupport.NewFile(folder, "a.txt");
+            string subFolder = Path.Combine(folder, "sub");
+            Directory.CreateDirectory(subFolder);
+            TestSupport.NewFile(subFolder, "b.txt");
+
+            DataObject drop = new DataObject(DataFormats.FileDrop, new[] { subFolder });
+            DragEventArgs dragged = new DragEventArgs(drop, 0, 0, 0, DragDropEffects.All, DragDropEffects.None);
+            TestSupport.Call(main, "grdFiles_DragOver", main.FileGrid, dragged);
+            TestSupport.Call(main, "grdFiles_DragDrop", main.FileGrid, dragged);
+            Assert.Equal(new[] { "b.txt" }, Program.FileList.Select(info => info.InitialFileName).ToArray());
+
+            StringCollection copied = new StringCollection();
+            copied.Add(file);
+            Clipboard.SetFileDropList(copied);
+            TestSupport.Click(main, "mnuAddFilesFromClipboard_Click");
+            Assert.Equal(new[] { "a.txt", "b.txt" }, Program.FileList.Select(info => info.InitialFileName).OrderBy(name => name).ToArray());
         }
     }
 }
