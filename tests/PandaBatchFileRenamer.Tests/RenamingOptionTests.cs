@@ -60,7 +60,7 @@ namespace PandaBatchFileRenamer.Tests
         [InlineData(RenamingOptionType.ReplaceTextBlock, "2=X|6=1|8=3", "HXo World.txt")]
         [InlineData(RenamingOptionType.RemoveTextBlock, "3=From the end|7=6", "Hello.txt")]
         [InlineData(RenamingOptionType.InsertFileInfo, "1=Folder name|3=right", "Beach Hello World.txt")]
-        [InlineData(RenamingOptionType.OtherTrimText, "1=d|3=both ends|7=name + extension", "Hello World.txt")]
+        [InlineData(RenamingOptionType.OtherTrimText, "1=h|3=both ends|7=name + extension", "ello World.txt")]
         public void TextOptionsRenameTheName(RenamingOptionType type, string cells, string expected)
         {
             Assert.Equal(expected, Preview(type, cells, TextFile("Hello World.txt")));
