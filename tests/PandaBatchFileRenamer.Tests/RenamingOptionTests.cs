@@ -70,6 +70,8 @@ namespace PandaBatchFileRenamer.Tests
         public void ReplaceAccentsTakesTheMarksOff()
         {
             Assert.Equal("Cafe Creme.txt", Preview(RenamingOptionType.ReplaceAccents, "", TextFile("Café Crème.txt")));
+            Assert.Equal("Café Creme.txt", Preview(RenamingOptionType.ReplaceAccents, "3=From the start|5=5", TextFile("Café Crème.txt")));
+            Assert.Equal("Résumé Cafe.doc", Preview(RenamingOptionType.ReplaceAccents, "3=From the start|5=7", TextFile("Résumé Café.doc")));
         }
 
         [Fact]
