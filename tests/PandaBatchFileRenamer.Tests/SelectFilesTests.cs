@@ -1,7 +1,10 @@
+using System;
+using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using PandaBatchFileRenamer.Classes;
 using PandaBatchFileRenamer.Controls;
 using Xunit;
 
@@ -17,15 +20,47 @@ namespace PandaBatchFileRenamer.Tests
             foreach (string name in new[] { "a.txt", "b.TXT", "c.jpg", ".hidden.txt" })
                 TestSupport.NewFile(folder, name);
 
-            TestSupport.Answering("frmSelectFiles", form =>
+            ShowSelectFiles(main, folder, form =>
             {
                 TestSupport.Field<ToolStripTextBox>(form, "txtFileFilter").Text = "*.txt";
-                FolderTreeView tree = TestSupport.Field<FolderTreeView>(form, "lstFolders");
-                typeof(FolderTreeView).GetProperty("SelectedPath").SetValue(tree, folder);
                 TestSupport.Click(form, "clkAddAllFiles_Click");
-            }, () => TestSupport.Click(main, "clkAddFiles_Click"));
+            });
 
             Assert.Equal(new[] { "a.txt", "b.TXT" }, Program.FileList.Select(file => file.InitialFileName).OrderBy(name => name).ToArray());
+        }
+
+        private static void ShowSelectFiles(frmMain main, string folder, Action<Form> answer)
+        {
+            TestSupport.Answering("frmSelectFiles", form =>
+            {
+                FolderTreeView tree = TestSupport.Field<FolderTreeView>(form, "lstFolders");
+                typeof(FolderTreeView).GetProperty("SelectedPath").SetValue(tree, folder);
+                answer(form);
+            }, () => TestSupport.Click(main, "clkAddFiles_Click"));
+        }
+
+        [Fact]
+        public void FilterCharactersOtherThanWildcardsArePlainText()
+        {
+            frmMain main = TestSupport.StartMain();
+            string folder = TestSupport.NewFolder();
+            foreach (string name in new[] { "track (1).txt", "track 1.txt", "a+b.txt" })
+                TestSupport.NewFile(folder, name);
+            Dictionary<string, string[]> listed = new Dictionary<string, string[]>();
+
+            ShowSelectFiles(main, folder, form =>
+            {
+                foreach (string filter in new[] { "a+b*", "*(1)*", "(" })
+                {
+                    TestSupport.Field<ToolStripTextBox>(form, "txtFileFilter").Text = filter;
+                    listed[filter] = TestSupport.Field<List<FileInformation>>(form, "fFilteredFileList").Select(file => file.InitialFileName).ToArray();
+                }
+                form.Close();
+            });
+
+            Assert.Equal(new[] { "a+b.txt" }, listed["a+b*"]);
+            Assert.Equal(new[] { "track (1).txt" }, listed["*(1)*"]);
+            Assert.Empty(listed["("]);
         }
         [Fact]
         public void FilesAndFoldersDroppedOrOnTheClipboardAreAdded()

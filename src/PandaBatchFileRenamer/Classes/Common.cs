@@ -232,13 +232,12 @@ namespace PandaBatchFileRenamer.Classes
     public static string WildcardToRegex(string searchPattern)
     {
       // Anchored at both ends so the pattern must match the whole name. "*.txt" becomes
-      // "^(.*)\.txt$". Regex characters other than '.', '*' and '?' pass through unescaped.
-      string regex = "^" + searchPattern;
-      // Dots are escaped before '*' and '?' expand, because the expansions contain dots that must
-      // stay wildcards.
-      regex = regex.Replace(".", "\\.");
-      regex = regex.Replace("*", "(.*)");
-      regex = regex.Replace("?", "(.{1,1})");
+      // "^(.*)\.txt$". Every character but '*' and '?' is taken as plain text.
+      string regex = "^" + System.Text.RegularExpressions.Regex.Escape(searchPattern);
+      // The whole pattern is escaped before '*' and '?' expand, because the expansions contain
+      // dots that must stay wildcards.
+      regex = regex.Replace("\\*", "(.*)");
+      regex = regex.Replace("\\?", "(.{1,1})");
       regex += "$";
       return regex;
     }

@@ -354,8 +354,8 @@ namespace PandaBatchFileRenamer.Controls
                 return; // node already loaded
             foreach (string folder in arrayList)
             {
-                // Caption is the text after the last backslash, the folder's own name.
-                string caption = folder.Substring(folder.LastIndexOf(@"\") + 1);
+                // Caption is the folder's own name.
+                string caption = Path.GetFileName(folder);
                 node = new TreeNode(caption, 0, 0);
                 node.NodeFont = this.Font;
                 node.Tag = folder;
