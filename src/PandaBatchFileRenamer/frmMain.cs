@@ -228,6 +228,8 @@ namespace PandaBatchFileRenamer {
             // The settings patches run right after the designer setup and before LoadSettingsMain,
             // so stored settings are upgraded before they are read into the controls.
             InitializeComponent();
+            // Mono creates the BindingContext late, in the first drop-down edit, and that ends the edit empty.
+            _ = BindingContext;
             ApplySettingsPatch_1_5();
             ApplySettingsPatch_1_6();
 

@@ -141,6 +141,18 @@ namespace PandaBatchFileRenamer.Tests
         }
 
         [Fact]
+        public void TheFirstDropDownEditKeepsItsValue()
+        {
+            AddFiles("abc.txt");
+            TestSupport.Click(fMain, "mnuAlwaysShowExtendedOptions_Click");
+            RenamingOption option = (RenamingOption)TestSupport.Call(fMain, "CreateRenamingOptionControl", RenamingOptionType.OtherReverseText, true);
+            TestSupport.Call(fMain, "RefreshList");
+
+            Assert.Equal("From the start", option.Grid[3, 0].Value);
+            Assert.Equal("cba.txt", Program.FileList[0].FinalFileName);
+        }
+
+        [Fact]
         public void SafeModeAndClashesBlockRenaming()
         {
             AddFiles("a.txt", "b.txt");
