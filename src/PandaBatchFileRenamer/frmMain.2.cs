@@ -693,6 +693,7 @@ namespace PandaBatchFileRenamer
                     grdFiles.CellBorderStyle = DataGridViewCellBorderStyle.None;
                 }
             }
+            grdFiles.Invalidate();
         }
 
         private void mnuShowGridBanding_Click(object sender, EventArgs e)

@@ -44,8 +44,14 @@ namespace PandaBatchFileRenamer
         {
             if (Clipboard.ContainsFileDropList())
             {
+                // Mono may report a file list and then give none
+                var files = Clipboard.GetFileDropList();
+                if (files == null)
+                {
+                    return;
+                }
                 // Convert the file list to an ArrayList
-                ArrayList list = new ArrayList(Clipboard.GetFileDropList());
+                ArrayList list = new ArrayList(files);
 
                 // Add the files to the list
                 AddFilesFromExplorer(ref list);

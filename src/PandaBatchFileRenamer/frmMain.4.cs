@@ -114,6 +114,7 @@ namespace PandaBatchFileRenamer
             if (dlgFont.ShowDialog() == DialogResult.OK)
             {
                 grdFiles.Font = dlgFont.Font;
+                grdFiles.DefaultCellStyle.Font = dlgFont.Font;
                 SharedGrid.SetDefaultRowHeight(this);
                 if (fFormSelectFiles != null)
                 {
@@ -434,6 +435,7 @@ namespace PandaBatchFileRenamer
             mnuButtonSkinName.Text = Properties.Settings.Default.ButtonSkinName;
             mnuSpecial.Visible = Properties.Settings.Default.ShowSpecial;
             grdFiles.Font = Properties.Settings.Default.FileListFont;
+            grdFiles.DefaultCellStyle.Font = Properties.Settings.Default.FileListFont;
 
             var vThumbnailHeight = Properties.Settings.Default.ThumbnailHeight;
             // Only 30, 60 and 90 map to small, medium and large. Any other stored height ticks

@@ -245,6 +245,8 @@ namespace PandaBatchFileRenamer {
             trayMain.Text = PandaBatchFileRenamer.Properties.Settings.Default.Version;
 
             DisplayColumns();
+            // The saved FILL of colFile decides whether its edge starts locked to the grid's edge.
+            fGridColumnEdgeLocked = grdFiles.Columns["colFile"].AutoSizeMode == DataGridViewAutoSizeColumnMode.Fill;
                 
             // These two keys are added to the shared icon cache once, in the constructor. Adding
             // the same key twice to the cache would fail if it is a dictionary, so a second

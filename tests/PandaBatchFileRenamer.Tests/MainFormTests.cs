@@ -71,6 +71,26 @@ namespace PandaBatchFileRenamer.Tests
         }
 
         [Fact]
+        public void FixedFileNameWidthsComeBackAfterARestart()
+        {
+            fMain.FileGrid.Columns["colFolder"].Width = 3000;
+            foreach (string name in new[] { "colFile", "colPreview" })
+                fMain.FileGrid.Columns[name].AutoSizeMode = DataGridViewAutoSizeColumnMode.None;
+            fMain.FileGrid.Columns["colFile"].Width = 304;
+            fMain.FileGrid.Columns["colPreview"].Width = 204;
+            TestSupport.Call(fMain, "SaveColumnSettings");
+            fMain.Dispose();
+            Program.FileIcons.Clear();
+
+            using (frmMain restarted = new frmMain())
+            {
+                TestSupport.Call(restarted, "OnLoad", EventArgs.Empty);
+                restarted.Width += 10;
+                Assert.Equal(new[] { 304, 204 }, new[] { restarted.FileGrid.Columns["colFile"].Width, restarted.FileGrid.Columns["colPreview"].Width });
+            }
+        }
+
+        [Fact]
         public void SettingsRoundTripThroughTheMemoryStickFile()
         {
             string stickFile = Path.Combine(Path.GetDirectoryName(Application.ExecutablePath), Program.MemoryStickFile);

@@ -102,6 +102,7 @@ namespace PandaBatchFileRenamer.Tests
             Assert.Equal("Hello World.txt", Preview(RenamingOptionType.RemoveTextBlock, "5=20", text));
             Assert.Equal("Hello World.txt", Preview(RenamingOptionType.RemoveText, "1=l|3=Fifth", text));
             Assert.Equal("Hello World.txt", Preview(RenamingOptionType.InsertDateTime, "1=Photo taken", text));
+            Assert.Equal("Hello World.txt", Preview(RenamingOptionType.InsertDateTime, "1=File modified|3=%", text));
             Assert.Equal("Hello World.txt", Preview(RenamingOptionType.InsertPhotoInfo, "1=Subject", text));
             Assert.Equal("Hello World.txt", Preview(RenamingOptionType.OtherChangeCase, "1=UPPER CASE|5=9|9=9", text));
         }

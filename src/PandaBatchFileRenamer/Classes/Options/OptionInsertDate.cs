@@ -64,7 +64,17 @@ namespace PandaBatchFileRenamer.Classes.Options
                     return fileName;
             }
 
-            return OptionFunctions.InsertText(fileName, date.ToString(fFormat), fSpaceType, fPosition, fOffSet, fApplyTo);
+            string text;
+            try
+            {
+                text = date.ToString(fFormat);
+            }
+            catch (FormatException)
+            {
+                // A format the date can't take leaves the name as it is
+                return fileName;
+            }
+            return OptionFunctions.InsertText(fileName, text, fSpaceType, fPosition, fOffSet, fApplyTo);
         }
     }
 }
