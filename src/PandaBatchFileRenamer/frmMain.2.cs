@@ -921,7 +921,7 @@ namespace PandaBatchFileRenamer
         private void mnuRenameFileTo_Click(object sender, EventArgs e)
         {
             RenameFileTo();
-            grdFiles.Invalidate();
+            RefreshList();
         }
 
         private void mnuEnableAllRenamingOptions_Click(object sender, EventArgs e)

@@ -352,8 +352,10 @@ namespace PandaBatchFileRenamer
                     for (int subIndex = 0; subIndex < rename.Grid.ColumnCount; subIndex++)
                     {
                         // Values are saved in English so the file does not depend on the current
-                        // interface language. Loading translates them back.
-                        text += rename.Grid[subIndex, 0].Value.ToString().Translate(Language.English);
+                        // interface language. Loading translates them back. Typed text is saved as
+                        // it is, as loading assigns it as it is.
+                        string value = rename.Grid[subIndex, 0].Value.ToString();
+                        text += rename.Grid[subIndex, 0] is DataGridViewLimitedTextBoxCell ? value : value.Translate(Language.English);
                         text += "|";
                     }
 
@@ -502,6 +504,8 @@ namespace PandaBatchFileRenamer
                                 }
 
                             }
+                            // The editor that CreateRenamingOptionControl opened shows the loaded value
+                            control.Grid.RefreshEdit();
 
                             control.ExtendedOptions = extendedOptions;
                         }

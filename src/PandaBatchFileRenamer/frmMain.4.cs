@@ -6,9 +6,11 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Windows.Forms;
 using PandaBatchFileRenamer.Classes;
+using PandaBatchFileRenamer.Controls;
 using Microsoft.VisualBasic.FileIO;
 
 namespace PandaBatchFileRenamer
@@ -137,7 +139,8 @@ namespace PandaBatchFileRenamer
         {
             bool vStatus;
 
-            vStatus = OptionListContainsRenamingOption();
+            // Disabled options count too, so they can be enabled again
+            vStatus = conOptionList.Controls.OfType<RenamingOption>().Any();
             // Checked each time the menu opens, so these items are only enabled while the option
             // list holds a renaming option.
             mnuEnableAllRenamingOptions.Enabled = vStatus;

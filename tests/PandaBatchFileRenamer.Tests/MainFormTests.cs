@@ -29,6 +29,8 @@ namespace PandaBatchFileRenamer.Tests
         private RenamingOption AddOption(RenamingOptionType type, int cell, string value)
         {
             RenamingOption option = (RenamingOption)TestSupport.Call(fMain, "CreateRenamingOptionControl", type, true);
+            // The value is typed in as a user's edit ends: Mono writes an open editor's text back
+            option.Grid.EndEdit();
             option.Grid[cell, 0].Value = value;
             return option;
         }
@@ -209,6 +211,7 @@ namespace PandaBatchFileRenamer.Tests
         public void RenameFileToRenamesTheSelectedFile()
         {
             AddFiles("a.txt");
+            AddOption(RenamingOptionType.InsertText, 1, "V_");
             fMain.FileGrid.Rows[0].Selected = true;
             TestSupport.Answering("frmFilePrompt", form =>
             {
@@ -218,12 +221,27 @@ namespace PandaBatchFileRenamer.Tests
 
             Assert.True(File.Exists(Path.Combine(fFolder, "c.txt")));
             Assert.Equal("c.txt", Program.FileList[0].InitialFileName);
+            Assert.Equal("V_c.txt", Program.FileList[0].FinalFileName);
+        }
+
+        [Fact]
+        public void DisabledOptionsCanBeEnabledAgainFromTheOptionListMenu()
+        {
+            AddFiles("a.txt");
+            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            TestSupport.Click(fMain, "mnuDisableAllRenamingOptions_Click");
+            Assert.Equal("a.txt", Program.FileList[0].FinalFileName);
+
+            TestSupport.Click(fMain, "mnuRenamingOption_DropDownOpening");
+            TestSupport.Field<ToolStripMenuItem>(fMain, "mnuEnableAllRenamingOptions").PerformClick();
+
+            Assert.Equal("x_a.txt", Program.FileList[0].FinalFileName);
         }
 
         [Fact]
         public void SavedOptionListLoadsTheSameOptions()
         {
-            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            AddOption(RenamingOptionType.InsertText, 1, "a");
             AddOption(RenamingOptionType.ReplaceText, 3, "new");
             string listName = "list " + Guid.NewGuid().ToString("N");
             TestSupport.Answering("frmFilePrompt", form =>
@@ -238,9 +256,10 @@ namespace PandaBatchFileRenamer.Tests
             TestSupport.Call(fMain, "LoadRenamingOptions", listFile);
 
             List<RenamingOption> options = TestSupport.Field<Control>(fMain, "conOptionList").Controls.OfType<RenamingOption>().ToList();
+            options.ForEach(option => option.Grid.EndEdit());
             Assert.Equal(new[] { RenamingOptionType.ReplaceText, RenamingOptionType.InsertText }, options.Select(option => option.RenamingOptionType).ToArray());
             Assert.Equal("new", options[0].Grid[3, 0].Value);
-            Assert.Equal("x_", options[1].Grid[1, 0].Value);
+            Assert.Equal("a", options[1].Grid[1, 0].Value);
             File.Delete(listFile);
         }
 
