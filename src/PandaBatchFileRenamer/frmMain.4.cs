@@ -252,6 +252,7 @@ namespace PandaBatchFileRenamer
             FileSystem.CopyDirectory(vSource.FullName, vTarget.FullName);
 
             // Settings are written into the copied folder, so the stick copy starts from them.
+            SaveSettingsMain();
             Classes.Common.SaveMemoryStickSettings(vTarget.FullName);
 
             var vNewFileName = Path.Combine(vTarget.FullName, Path.GetFileName(Application.ExecutablePath));

@@ -343,6 +343,7 @@ namespace PandaBatchFileRenamer {
             string memoryStickFile = Path.Combine(appFolder, Program.MemoryStickFile);
             if (File.Exists(memoryStickFile) == true)
             {
+                SaveSettingsMain();
                 Common.SaveMemoryStickSettings(appFolder);
             }
         }
@@ -580,6 +581,8 @@ namespace PandaBatchFileRenamer {
             this.fFormSelectFiles.CellBorderStyle = this.grdFiles.CellBorderStyle;
             this.fFormSelectFiles.GridBanding = Common.ButtonChecked(this.mnuShowGridBanding);
             this.fFormSelectFiles.DisplayFont = this.grdFiles.Font;
+            // A hidden form is not among the open forms that a language switch relabels
+            Program.Languages.ApplyLanguageToForm(this.fFormSelectFiles);
             this.fFormSelectFiles.ShowDialog();
         }
 

@@ -99,7 +99,7 @@ namespace PandaBatchFileRenamer.Tests
             File.WriteAllText(stickFile, "");
             try
             {
-                Properties.Settings.Default.SafeMode = true;
+                TestSupport.Click(fMain, "mnuSafeMode_Click");
                 Properties.Settings.Default.ThumbnailHeight = 90;
                 Properties.Settings.Default.ButtonSkinColour = System.Drawing.Color.FromArgb(255, 10, 20, 30);
                 TestSupport.Call(fMain, "frmMain_FormClosing", fMain, new FormClosingEventArgs(CloseReason.UserClosing, false));
@@ -119,6 +119,20 @@ namespace PandaBatchFileRenamer.Tests
         }
 
         [Fact]
+        public void InstallOntoMemoryStickWritesTheMenuStates()
+        {
+            string stick = TestSupport.NewFolder();
+            TestSupport.Click(fMain, "mnuSafeMode_Click");
+            TestSupport.Field<FolderBrowserDialog>(fMain, "dlgFolder").SelectedPath = stick;
+
+            TestSupport.Answering("DialogForm", form => form.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick(),
+                () => TestSupport.Click(fMain, "mnuMemoryStickFile_Click"));
+
+            string programFolder = Path.GetFileName(Path.GetDirectoryName(Application.ExecutablePath));
+            Assert.Contains("System.Boolean~SafeMode~True", File.ReadAllLines(Path.Combine(stick, programFolder, Program.MemoryStickFile)));
+        }
+
+        [Fact]
         public void LanguageSwitchRelabelsTheOpenWindow()
         {
             Label label = TestSupport.Field<Label>(fMain, "lblAddFilesToBeRenamed");
@@ -126,6 +140,19 @@ namespace PandaBatchFileRenamer.Tests
             Assert.Equal("Ajouter des fichiers à renommer", label.Text);
             Program.Languages.SetLanguage(Language.English);
             Assert.Equal("Add files to be renamed", label.Text);
+        }
+
+        [Fact]
+        public void AnOptionAddedAfterALanguageSwitchStillPreviews()
+        {
+            AddFiles("a.txt");
+            Program.Languages.SetLanguage(Language.German);
+            RenamingOption option = AddOption(RenamingOptionType.InsertText, 1, "x_");
+            Program.Languages.SetLanguage(Language.French);
+            AddOption(RenamingOptionType.InsertText, 1, "y_");
+
+            Assert.Equal("au début", option.Grid[3, 0].Value);
+            Assert.Equal("y_x_a.txt", Program.FileList[0].FinalFileName);
         }
 
         [Fact]

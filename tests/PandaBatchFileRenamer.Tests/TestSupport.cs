@@ -23,7 +23,10 @@ namespace PandaBatchFileRenamer.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
-            Properties.Settings.Default.Reset();
+            // Mono's Reset reloads the user.config that earlier tests saved, so each setting is
+            // given its default value here
+            foreach (System.Configuration.SettingsProperty property in Properties.Settings.Default.Properties)
+                Properties.Settings.Default[property.Name] = new System.Configuration.SettingsPropertyValue(property).PropertyValue;
             Properties.Settings.Default.Language = Language.English.Title();
             Properties.Settings.Default.ShowSetupColumns = false;
             if (Program.Languages == null)

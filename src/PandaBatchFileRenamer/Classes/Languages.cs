@@ -672,6 +672,9 @@ namespace PandaBatchFileRenamer.Classes
                         DataGridViewComboBoxColumn boxes = grid.Columns[feild] as DataGridViewComboBoxColumn;
                         for (int dropdown = 0; dropdown < boxes.Items.Count; dropdown++)
                             boxes.Items[dropdown] = boxes.Items[dropdown].ToString().Translate();
+                        // The chosen value follows, so it still matches one of the items
+                        if (grid[feild, 0].Value != null)
+                            grid[feild, 0].Value = grid[feild, 0].Value.ToString().Translate();
                     }
                 }
             }
