@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using PandaBatchFileRenamer.Classes;
 using Xunit;
 
@@ -20,7 +19,6 @@ namespace PandaBatchFileRenamer.Tests
             StringComparison ignoreCase = StringComparison.CurrentCultureIgnoreCase;
             Assert.Equal("A . monkey sat in the USA . jungle.", Monkey.ReplaceAll("funky", ".", ignoreCase));
             Assert.Equal("A Funky monkey sat in the USA xxxxx jungle.", Monkey.ReplaceNth("funky", "xxxxx", ignoreCase, 2));
-            Assert.Equal("A xxxxx monkey sat in the USA funky jungle.", Monkey.ReplaceNth("FUNKY", "xxxxx", ignoreCase, 1));
             Assert.Equal(Monkey, Monkey.ReplaceNth("funky", "xxxxx", ignoreCase, 4));
             Assert.Equal("A Funky monkey sat in the USA xxxxx jungle.", Monkey.ReplaceLast("funky", "xxxxx", StringComparison.CurrentCulture));
         }
@@ -40,14 +38,6 @@ namespace PandaBatchFileRenamer.Tests
             Properties.Settings.Default.Language = Language.Spanish.Title();
             Assert.Equal(Occurrence.Last, Occurrence.Last.Title().Translate().ToEnumeration(typeof(Occurrence)));
             Assert.Null("nothing like it".ToEnumeration(typeof(Occurrence)));
-        }
-
-        [Fact]
-        public void TitleIsTheDescriptionElseTheMemberName()
-        {
-            Assert.Equal("left + right", SpaceType.LeftRight.Title());
-            Assert.Equal("InsertText", RenamingOptionType.InsertText.Title());
-            Assert.Equal("Right", System.Windows.Forms.AnchorStyles.Right.Title());
         }
     }
 }

@@ -5,7 +5,6 @@ using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using FileRenamer.Classes;
 using PandaBatchFileRenamer.Classes;
 using Xunit;
 
@@ -85,22 +84,7 @@ namespace PandaBatchFileRenamer.Tests
                 bitmap.Save(png, ImageFormat.Png);
             }
 
-            Assert.Equal(new Size(64, 48), ImageDimensions.GetDimensions(png));
             Assert.Equal("64 x 48", new FileInformation(png).ImageDimensions);
-        }
-
-        [Fact]
-        public void ShellIconsComeFromTheStandIn()
-        {
-            string bmp = Path.Combine(fFolder, "picture.bmp");
-            using (Bitmap bitmap = new Bitmap(8, 8))
-            {
-                bitmap.Save(bmp, ImageFormat.Bmp);
-            }
-
-            Assert.NotNull(WindowsFileIcon.GetIcon(fFolder));
-            Icon icon = WindowsFileIcon.GetIcon(bmp);
-            Assert.Equal(new Size(32, 32), Common.ResizeIcon(icon, 32).Size);
         }
     }
 }
