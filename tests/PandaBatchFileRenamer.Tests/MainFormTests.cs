@@ -133,6 +133,26 @@ namespace PandaBatchFileRenamer.Tests
         }
 
         [Fact]
+        public void FirstStartPicksTheSystemLanguageAndOkSavesIt()
+        {
+            Properties.Settings.Default.Language = "";
+            System.Globalization.CultureInfo culture = Application.CurrentCulture;
+            Application.CurrentCulture = new System.Globalization.CultureInfo("fr-FR");
+            try
+            {
+                using (frmLanguage form = new frmLanguage())
+                    TestSupport.Click(form, "clkOk_Click");
+            }
+            finally
+            {
+                Application.CurrentCulture = culture;
+            }
+
+            Properties.Settings.Default.Reload();
+            Assert.Equal(Language.French.Title(), Properties.Settings.Default.Language);
+        }
+
+        [Fact]
         public void LanguageSwitchRelabelsTheOpenWindow()
         {
             Label label = TestSupport.Field<Label>(fMain, "lblAddFilesToBeRenamed");
@@ -199,6 +219,163 @@ namespace PandaBatchFileRenamer.Tests
 
             Assert.Equal("From the start", option.Grid[3, 0].Value);
             Assert.Equal("cba.txt", Program.FileList[0].FinalFileName);
+        }
+
+        [Fact]
+        public void RemoveSelectedThenAllLeavesTheFilesOnDisk()
+        {
+            AddFiles("a.txt", "b.txt", "c.txt");
+            fMain.FileGrid.ClearSelection();
+            fMain.FileGrid.Rows[1].Selected = true;
+
+            TestSupport.Click(fMain, "clkRemoveSelectedFiles_Click");
+            Assert.Equal(new[] { "a.txt", "c.txt" }, Program.FileList.Select(file => file.InitialFileName).ToArray());
+            Assert.Equal(2, fMain.FileGrid.RowCount);
+
+            TestSupport.Click(fMain, "clkRemoveAllFiles_Click");
+            Assert.Empty(Program.FileList);
+            Assert.Equal(0, fMain.FileGrid.RowCount);
+            Assert.Equal(3, Directory.GetFiles(fFolder).Length);
+        }
+
+        [Fact]
+        public void OptionsApplyToTheirPartAndFollowTheirEnabledStateAndOrder()
+        {
+            AddFiles("a.txt");
+            RenamingOption first = AddOption(RenamingOptionType.InsertText, 1, "x");
+            RenamingOption second = AddOption(RenamingOptionType.InsertText, 1, "y");
+            Assert.Equal("yxa.txt", Program.FileList[0].FinalFileName);
+
+            TestSupport.Click(second, "mnuMoveUp_Click");
+            Assert.Equal("xya.txt", Program.FileList[0].FinalFileName);
+            TestSupport.Click(second, "mnuMoveDown_Click");
+            Assert.Equal("yxa.txt", Program.FileList[0].FinalFileName);
+
+            TestSupport.Call(second, "mnuMain_Opening", second, new System.ComponentModel.CancelEventArgs());
+            TestSupport.Click(second, "mnuEnabled_Click");
+            Assert.Equal("xa.txt", Program.FileList[0].FinalFileName);
+
+            first.Grid[7, 0].Value = "file extension only";
+            Assert.Equal("a.xtxt", Program.FileList[0].FinalFileName);
+        }
+
+        [Fact]
+        public void IconAndThumbnailCellsShowThePicture()
+        {
+            string photo = TestSupport.NewPhoto(fFolder, "photo.jpg");
+            fMain.AddFiles(new List<FileInformation> { new FileInformation(photo) });
+            DataGridView grid = fMain.FileGrid;
+            // Reading the cells, as painting does, queues the icon and the thumbnail for the timer
+            Assert.NotNull(grid["colThumbnail", 0].Value);
+            Assert.NotNull(grid["colIcon", 0].Value);
+
+            SharedGrid.GetIconAndScreenshot();
+            SharedGrid.GetIconAndScreenshot();
+
+            Assert.True(Program.FileIcons.ContainsKey(".JPG"));
+            Assert.IsAssignableFrom<System.Drawing.Image>(grid["colIcon", 0].Value);
+            Assert.Same(Program.FileThumbnails[photo], grid["colThumbnail", 0].Value);
+        }
+
+        [Fact]
+        public void BandingGridLinesAndSkinColourChangeTheGridAndAreSaved()
+        {
+            DataGridView grid = fMain.FileGrid;
+            Assert.NotEqual(grid.DefaultCellStyle.BackColor, grid.AlternatingRowsDefaultCellStyle.BackColor);
+            TestSupport.Click(fMain, "mnuShowGridBanding_Click");
+            Assert.Equal(grid.DefaultCellStyle.BackColor, grid.AlternatingRowsDefaultCellStyle.BackColor);
+
+            TestSupport.Click(fMain, "mnuShowVerticalGridLines_Click");
+            Assert.Equal(DataGridViewCellBorderStyle.SingleHorizontal, grid.CellBorderStyle);
+
+            System.Drawing.Color colour = System.Drawing.Color.FromArgb(10, 20, 30);
+            TestSupport.Answering("DialogForm", form =>
+            {
+                TestSupport.Field<ColorDialog>(fMain, "dlgColour").Color = colour;
+                form.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
+            }, () => TestSupport.Click(fMain, "mnuButtonSkinColour_Click"));
+
+            TestSupport.Call(fMain, "SaveSettingsMain");
+            Properties.Settings.Default.Reload();
+            Assert.False(Properties.Settings.Default.ShowGridBanding);
+            Assert.False(Properties.Settings.Default.ShowVerticalGridLines);
+            Assert.Equal(colour.ToArgb(), Properties.Settings.Default.ButtonSkinColour.ToArgb());
+        }
+
+        [Fact]
+        public void FileMenuCopiesTheNameAndNeedsASingleFile()
+        {
+            AddFiles("a.txt", "b.txt");
+            ToolStripMenuItem renameTo = TestSupport.Field<ToolStripMenuItem>(fMain, "mnuRenameFileTo2");
+            fMain.FileGrid.ClearSelection();
+            fMain.FileGrid.Rows[1].Selected = true;
+            TestSupport.Call(fMain, "mnuFiles_Opening", fMain, new System.ComponentModel.CancelEventArgs());
+            Assert.True(renameTo.Enabled);
+
+            TestSupport.Click(fMain, "mnuCopyFileNameToClipboard_Click");
+            Assert.Equal("b.txt", Clipboard.GetText());
+
+            fMain.FileGrid.Rows[0].Selected = true;
+            TestSupport.Call(fMain, "mnuFiles_Opening", fMain, new System.ComponentModel.CancelEventArgs());
+            Assert.False(renameTo.Enabled);
+            Assert.False(TestSupport.Field<ToolStripMenuItem>(fMain, "mnuCopyFileNameToClipboard2").Enabled);
+        }
+
+        [Fact]
+        public void AlwaysOnTopAndMinimiseToTheSystemTray()
+        {
+            TestSupport.Click(fMain, "mnuAlwaysOnTop_Click");
+            Assert.True(fMain.TopMost);
+
+            // With no window manager here, each change of state is reported to the form by hand
+            NotifyIcon tray = TestSupport.Field<NotifyIcon>(fMain, "trayMain");
+            TestSupport.Click(fMain, "mnuMinimiseToSystemTray_Click");
+            fMain.WindowState = FormWindowState.Minimized;
+            TestSupport.Call(fMain, "frmMain_SizeChanged", fMain, EventArgs.Empty);
+            Assert.False(fMain.Visible);
+            Assert.True(tray.Visible);
+
+            // Shown would read the test host's command line as files
+            typeof(Form).GetEvent("Shown").RemoveEventHandler(fMain, Delegate.CreateDelegate(typeof(EventHandler), fMain, "frmMain_Shown"));
+            TestSupport.Click(fMain, "mnuTrayShow_Click");
+            TestSupport.Call(fMain, "frmMain_SizeChanged", fMain, EventArgs.Empty);
+            Assert.True(fMain.Visible);
+            Assert.False(tray.Visible);
+        }
+
+        [Fact]
+        public void CheckForNewerVersionComparesTheServedVersionLine()
+        {
+            System.Net.Sockets.TcpListener probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            string served = Properties.Settings.Default.Version;
+            using (System.Net.HttpListener server = new System.Net.HttpListener())
+            {
+                server.Prefixes.Add("http://127.0.0.1:" + port + "/");
+                server.Start();
+                System.Threading.Tasks.Task.Run(() =>
+                {
+                    while (server.IsListening)
+                    {
+                        System.Net.HttpListenerContext context = server.GetContext();
+                        byte[] line = System.Text.Encoding.UTF8.GetBytes(served + "\n");
+                        context.Response.OutputStream.Write(line, 0, line.Length);
+                        context.Response.Close();
+                    }
+                });
+                Properties.Settings.Default["VersionUrl"] = "http://127.0.0.1:" + port + "/version.txt";
+
+                Assert.Equal(new[] { "Version checked" }, TestSupport.DismissingMessages(() => TestSupport.Click(fMain, "mnuCheckNewerVersion_Click")));
+                served = "Panda Batch File Renamer - v9.9";
+                Assert.Equal(new[] { "Download new version?" }, TestSupport.DismissingMessages(() => TestSupport.Click(fMain, "mnuCheckNewerVersion_Click")));
+            }
+
+            string version = null;
+            TestSupport.Answering("frmAbout", form => { version = TestSupport.Field<Label>(form, "lblVersion").Text; form.Close(); },
+                () => TestSupport.Click(fMain, "mnuHelpAbout_Click"));
+            Assert.Equal(Properties.Settings.Default.Version, version);
         }
 
         [Fact]
