@@ -370,6 +370,7 @@ namespace PandaBatchFileRenamer
 				{
 					//  Set properties.
 					grdFiles.Font = value;
+					grdFiles.DefaultCellStyle.Font = value;
 					grdFolders.Font = value;
 
 					lstFolders.Font = value;

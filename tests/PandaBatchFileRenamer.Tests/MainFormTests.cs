@@ -288,6 +288,21 @@ namespace PandaBatchFileRenamer.Tests
             TestSupport.Click(fMain, "mnuShowVerticalGridLines_Click");
             Assert.Equal(DataGridViewCellBorderStyle.SingleHorizontal, grid.CellBorderStyle);
 
+            TestSupport.Answering("DialogForm", form =>
+            {
+                TestSupport.Field<FontDialog>(fMain, "dlgFont").Font = new System.Drawing.Font("Tahoma", 12);
+                form.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
+            }, () => TestSupport.Click(fMain, "mnuFileListFont_Click"));
+            AddFiles("a.txt");
+            grid.ClearSelection();
+            using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(picture, new System.Drawing.Rectangle(System.Drawing.Point.Empty, grid.Size));
+                System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(grid.Columns["colFile"].Index, 0, false);
+                // Mono leaves out a line of text taller than the cell
+                Assert.Contains(Enumerable.Range(cell.Top + 1, cell.Height - 2), y => Enumerable.Range(cell.Left + 1, cell.Width - 2).Any(x => picture.GetPixel(x, y).GetBrightness() < 0.4));
+            }
+
             System.Drawing.Color colour = System.Drawing.Color.FromArgb(10, 20, 30);
             TestSupport.Answering("DialogForm", form =>
             {

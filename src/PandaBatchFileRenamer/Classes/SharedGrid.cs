@@ -376,9 +376,10 @@ namespace PandaBatchFileRenamer.Classes
             }
 
             // The row is at least as tall as the text, measured with a sample that includes
-            // ascenders and descenders, plus 3 px. The icon and changed columns are square to that
-            // height.
-            int dataHeight = Common.GetTextSize("^_aAzZy", grid).Height + 3;
+            // ascenders and descenders, plus 4 px: Mono leaves out a line of text that does not fit
+            // the cell whole, and its line needs 1 px more than this measure. The icon and changed
+            // columns are square to that height.
+            int dataHeight = Common.GetTextSize("^_aAzZy", grid).Height + 4;
             if (dataHeight > desiredHeight)
             {
                 desiredHeight = dataHeight;
