@@ -9,10 +9,7 @@ namespace MusicTag.Ape
 		Normal = 2000,
 		High = 3000,
 		ExtraHigh = 4000,
-		/// <summary>
-		/// Insane is 4001, just one above ExtraHigh, not another step of 1000.
-		/// </summary>
-		Insane = 4001,
+		Insane = 5000,
 	}
 
 	public enum ItemType
