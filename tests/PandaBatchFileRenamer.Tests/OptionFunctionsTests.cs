@@ -47,6 +47,14 @@ namespace PandaBatchFileRenamer.Tests
         }
 
         [Fact]
+        public void AWrongValueCountIsShownAndStopsTheOption()
+        {
+            bool valid = true;
+            Assert.Equal(new[] { "Error" }, TestSupport.DismissingMessages(() => valid = OptionFunctions.DisplayParameterError(2, "OptionInsertText", new string[0])));
+            Assert.False(valid);
+        }
+
+        [Fact]
         public void InsertTextCountsTheOffsetFromItsEndAndAddsSpaces()
         {
             Assert.Equal("pho-to.jpg", OptionFunctions.InsertText("photo.jpg", "-", SpaceType.None, Position.AtTheEnd, 2, ApplyTo.FileNameOnly));

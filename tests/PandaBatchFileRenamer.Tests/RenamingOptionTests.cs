@@ -50,6 +50,7 @@ namespace PandaBatchFileRenamer.Tests
         [InlineData(RenamingOptionType.OtherChangeCase, "1=iNVERTED cASE|5=6", "Hello wORLD.txt")]
         [InlineData(RenamingOptionType.OtherReverseText, "", "dlroW olleH.txt")]
         [InlineData(RenamingOptionType.InsertNumber, "2=7|8=right", "7 Hello World.txt")]
+        [InlineData(RenamingOptionType.InsertNumber, "2=0|4=10|6=True|8=right", "00 Hello World.txt")]
         [InlineData(RenamingOptionType.RemoveCharacters, "1=lo", "He Wrd.txt")]
         [InlineData(RenamingOptionType.ReplaceTextSection, "2=X|6=5", "HelloX.txt")]
         [InlineData(RenamingOptionType.ReplaceRegEx, @"1=o(\w)|3=0$1", "Hello W0rld.txt")]

@@ -308,8 +308,12 @@ namespace PandaBatchFileRenamer.Classes
         bitmap = ChangeBackgroundImageBrightness(bitmap, change + 60);
         bitmap = ChangeBackgroundImageColour(bitmap);
 
+        // Nothing draws the light image, so the one it replaces is released. The dark one it
+        // replaces stays, as toolbars not yet repainted still draw it.
+        fBackgroundImageLight?.Dispose();
         fBackgroundImageLight = new Bitmap(bitmap);
       }
+      image.Dispose();
     }
 
     private static Bitmap ChangeBackgroundImageColour(Bitmap bitmap)
@@ -385,7 +389,7 @@ namespace PandaBatchFileRenamer.Classes
         result += line + delimiter;
 
       // Trims the one trailing delimiter. An empty array gives an empty string.
-      if (delimiter != "")
+      if (delimiter != "" && array.Length > 0)
         result = result.Substring(0, result.Length - delimiter.Length);
 
       return result;
@@ -726,7 +730,8 @@ namespace PandaBatchFileRenamer.Classes
         {
           graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
           // Drawn to size-1 so the image stays inside the bitmap's last row and column.
-          graphics.DrawImage(icon.ToBitmap(), 0, 0, size - 1, size - 1);
+          using (Bitmap iconBitmap = icon.ToBitmap())
+            graphics.DrawImage(iconBitmap, 0, 0, size - 1, size - 1);
           graphics.Flush();
 
           IntPtr Hdl = bitmap.GetHicon();
@@ -832,7 +837,10 @@ namespace PandaBatchFileRenamer.Classes
           writer.Close();
         }
       }
-      catch { }
+      catch (Exception ex)
+      {
+        ShowErrorMessage(ex.Message);
+      }
     }
 
     public static string[] LoadTextFile(string fileName, StringSplitOptions options)
@@ -936,7 +944,9 @@ namespace PandaBatchFileRenamer.Classes
             case "System.Collections.Specialized.StringCollection":
               fields2 = settingValue.Split('¬');
               (Settings.Default[settingName] as StringCollection).Clear();
-              (Settings.Default[settingName] as StringCollection).AddRange(fields2);
+              // An empty collection is saved as an empty value, which holds no item
+              if (settingValue != "")
+                (Settings.Default[settingName] as StringCollection).AddRange(fields2);
               continue;
 
             case "System.Drawing.Font":

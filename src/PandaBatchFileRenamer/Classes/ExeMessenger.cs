@@ -18,10 +18,10 @@ namespace PandaBatchFileRenamer.Classes
         /// </summary>
         const int SisterAppId = -1363705939;
 
-        [StructLayout(LayoutKind.Sequential)]
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
         public class COPYDATASTRUCT
         {
-            public int dwData;
+            public IntPtr dwData;
             public int cbData;
             public String lpData;
 
@@ -31,20 +31,21 @@ namespace PandaBatchFileRenamer.Classes
 
             public COPYDATASTRUCT(string Data)
             {
-                // The terminator is counted in cbData so the receiver gets a terminated string.
+                // The terminator is counted in cbData, a byte count, so the receiver gets a
+                // terminated string.
                 lpData = Data + '\0';
-                cbData = lpData.Length;
+                cbData = lpData.Length * sizeof(char);
             }
         }
 
-        [DllImport("user32", EntryPoint = "SendMessageA")]
-        static extern int SendMessage(IntPtr hWnd, int wMsg, int wParam, COPYDATASTRUCT lParam);
+        [DllImport("user32", EntryPoint = "SendMessageW")]
+        static extern int SendMessage(IntPtr hWnd, int wMsg, IntPtr wParam, COPYDATASTRUCT lParam);
 
         public static void SendCommandLine(IntPtr hWnd, string CommandLine)
         {
             // SendMessage blocks until the other instance's window procedure has handled the
             // message.
-            SendMessage(hWnd, WM_COPYDATA, SisterAppId, new COPYDATASTRUCT(CommandLine));
+            SendMessage(hWnd, WM_COPYDATA, (IntPtr)SisterAppId, new COPYDATASTRUCT(CommandLine));
         }
 
         public static bool ApplicationExists()

@@ -589,7 +589,7 @@ namespace PandaBatchFileRenamer.Classes
                 }
                 else
                 {
-                    fileIcon = Icon.FromHandle(Resources.UnknownFileIcon.GetHicon());
+                    fileIcon = WindowsFileIcon.GetUnknownIcon();
                 }
 
             }

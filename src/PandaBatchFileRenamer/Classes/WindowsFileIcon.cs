@@ -53,7 +53,19 @@ namespace PandaBatchFileRenamer.Classes
             }
 
             // Return an unknown icon
-            return Icon.FromHandle(Resources.UnknownFileIcon.GetHicon());
+            return GetUnknownIcon();
+        }
+
+        // The unknown-file icon, as a copy that owns its image, so the GetHicon handle is destroyed
+        public static Icon GetUnknownIcon()
+        {
+            using (Bitmap bitmap = Resources.UnknownFileIcon)
+            {
+                IntPtr hIcon = bitmap.GetHicon();
+                Icon icon = (Icon)Icon.FromHandle(hIcon).Clone();
+                DllImport.DestroyIcon(hIcon);
+                return icon;
+            }
         }
 
         // Get the icon for a file
@@ -68,7 +80,7 @@ namespace PandaBatchFileRenamer.Classes
             }
             catch (Exception)
             {
-                icon = Icon.FromHandle(Resources.UnknownFileIcon.GetHicon());
+                icon = GetUnknownIcon();
             }
             return icon;
         }
@@ -107,7 +119,7 @@ namespace PandaBatchFileRenamer.Classes
             }
             catch (Exception)
             {
-                icon = Icon.FromHandle(Resources.UnknownFileIcon.GetHicon());
+                icon = GetUnknownIcon();
             }
 
             // Destroy the icon

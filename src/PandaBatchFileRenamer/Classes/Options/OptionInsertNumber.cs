@@ -49,9 +49,10 @@ namespace PandaBatchFileRenamer.Classes.Options
             string text = numberToApply.ToString();
             if (fPadding == true)
             {
-                // The pad width is the digit count of fileCount + fStartFrom. For 120 files
-                // starting at 1 that is 121, three digits, so 7 becomes "007".
-                int maxlen = (fileCount + fStartFrom).ToString().Length;
+                // The pad width is the digit count of fStartFrom + fileCount steps of the increment
+                // (of 1 in random mode). For 120 files starting at 1 that is 121, three digits, so
+                // 7 becomes "007"; for 20 files from 0 in steps of 10 it is 200, so 0 becomes "000".
+                int maxlen = (fStartFrom + fileCount * Math.Max(fIncrementBy, 1)).ToString().Length;
                 text = text.PadLeft(maxlen, '0');
             }
 
