@@ -607,8 +607,8 @@ namespace PandaBatchFileRenamer
         {
             pbarRename.Value = 0;
             pbarRename.Visible = true;
-            // The progress bar maximum follows the selected grid rows.
-            pbarRename.Maximum = grdFiles.SelectedRows.Count;
+            // The progress bar maximum follows the files validated: all of them, or the selected rows.
+            pbarRename.Maximum = renameAll ? Program.FileList.Count : grdFiles.SelectedRows.Count;
 
             // Reset the validation status of all files
             for (int index = 0; index < Program.FileList.Count; index++)
@@ -726,8 +726,8 @@ namespace PandaBatchFileRenamer
                 return false;
             }
 
-            // Compare the final file names
-            result = string.Compare(detailA.FinalFileName, detailB.FinalFileName, true);
+            // Compare the final file paths, by which the list is sorted
+            result = string.Compare(detailA.FullFinalFileName, detailB.FullFinalFileName, true);
             if (result == 0)
             {
                 // The final file names are the same

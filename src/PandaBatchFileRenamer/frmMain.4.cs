@@ -199,7 +199,10 @@ namespace PandaBatchFileRenamer
                     }
                 }
             }
-            catch { }
+            catch (Exception ex)
+            {
+                Classes.Common.ShowErrorMessage(ex.Message);
+            }
             finally
             {
                 this.Enabled = true;
@@ -236,9 +239,11 @@ namespace PandaBatchFileRenamer
             vTarget = new DirectoryInfo(dlgFolder.SelectedPath);
             vTarget = vTarget.CreateSubdirectory(vSource.Name);
             // CreateSubdirectory returns the existing folder when it is already there, so choosing
-            // the parent of the running program's folder makes the target equal the source.
-            // Stopping here keeps the delete below from removing the program that is running.
-            if (vSource.FullName == vTarget.FullName)
+            // the parent of the running program's folder makes the target equal the source, and
+            // choosing the program's folder or one inside it puts the target inside the source.
+            // Stopping here keeps the delete below from removing the program that is running, and
+            // the copy from copying a folder into itself.
+            if (vSource.FullName == vTarget.FullName || vTarget.FullName.StartsWith(vSource.FullName + Path.DirectorySeparatorChar))
             {
                 var vMessage = "Folder".Translate() + " '" + vSource.FullName + "' " + "is already in use.";
                 Classes.Common.ShowErrorMessage(vMessage);

@@ -177,7 +177,8 @@ namespace PandaBatchFileRenamer
         {
             if (Common.MessageStopProcess(clkStop) == DialogResult.No)
             {
-                e.Cancel = false;
+                // No also comes back when no run is going on; only a declined stop keeps the form
+                e.Cancel = clkStop.Visible;
             }
             else
             {
@@ -191,7 +192,8 @@ namespace PandaBatchFileRenamer
             {
                 FileInformation file = Program.FileList[i];
 
-                if (file.Selected)
+                // Passes over the same unchanged files that RenameFiles passes over
+                if (file.Selected && (file.InitialFileName != file.FinalFileName))
                 {
                     lblInitialFileName.Text = file.FullInitialFileName;
                     lblFinalFileName.Text = file.FullFinalFileName;

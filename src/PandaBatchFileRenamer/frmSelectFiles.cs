@@ -620,7 +620,8 @@ namespace PandaBatchFileRenamer
 
 			// Both sides are lower-cased so the recycle bin prefixes match whatever case the path
 			// uses.
-			string fullFolderCompare = folder.ToLower();
+			// A separator is added, as the prefixes end with one, so the recycle folder itself matches.
+			string fullFolderCompare = (folder + Path.DirectorySeparatorChar).ToLower();
 
 			//  Skip the recycle bin folders at the root of the drive - these are not
 			//  always marked as hidden, so would otherwise be added to the file list.

@@ -181,7 +181,8 @@ namespace PandaBatchFileRenamer
 			// Check if we are currently renaming file and want to abort.
 			if (Common.MessageStopProcess(clkStop) == DialogResult.No)
 			{
-				e.Cancel = false;
+				// No also comes back when no run is going on; only a declined stop keeps the form
+				e.Cancel = clkStop.Visible;
 				return;
 			}
 			else
@@ -433,6 +434,8 @@ namespace PandaBatchFileRenamer
 					if (!(renameAll || grdFiles.Rows[row].Selected)) continue;
 
 					var currAndOldName = fUndoItems[row];
+					// A fault found by an earlier validation is cleared, so only a current one shows
+					currAndOldName.ValidationMessage = "";
 
 					// Compare file names...
 					if (string.Compare(currAndOldName.CurrentFileName, currAndOldName.OriginalFileName, false) == 0)
@@ -571,6 +574,8 @@ namespace PandaBatchFileRenamer
 
 					// Jump out of loop if user hits stop...
 					if (result == DialogResult.Abort) break;
+					// Ignore leaves the file unrenamed, so nothing is logged or changed
+					if (result != DialogResult.OK) continue;
 
 					// Update screen...
 					Application.DoEvents();

@@ -130,6 +130,14 @@ namespace PandaBatchFileRenamer.Tests
 
             string programFolder = Path.GetFileName(Path.GetDirectoryName(Application.ExecutablePath));
             Assert.Contains("System.Boolean~SafeMode~True", File.ReadAllLines(Path.Combine(stick, programFolder, Program.MemoryStickFile)));
+
+            // The program's own folder as the stick is refused, as the copy would go into itself
+            string source = Path.GetDirectoryName(Application.ExecutablePath);
+            TestSupport.Field<FolderBrowserDialog>(fMain, "dlgFolder").SelectedPath = source;
+            List<string> messages = TestSupport.DismissingMessages(() => TestSupport.Answering("DialogForm", form => form.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick(),
+                () => TestSupport.Click(fMain, "mnuMemoryStickFile_Click")));
+            Directory.Delete(Path.Combine(source, programFolder), true);
+            Assert.Equal(new[] { "Error" }, messages);
         }
 
         [Fact]
@@ -207,6 +215,57 @@ namespace PandaBatchFileRenamer.Tests
 
             Assert.True(File.Exists(Path.Combine(fFolder, "a.txt")) && File.Exists(Path.Combine(fFolder, "b.txt")));
             Assert.Equal("a.txt", Program.FileList[0].InitialFileName);
+        }
+
+        private bool KeptOpenWhenStoppingIsRefused(string formType, Action open)
+        {
+            bool keptOpen = false;
+            TestSupport.Answering(formType, form =>
+            {
+                // Stop is shown while a run goes on
+                ToolStripButton stop = TestSupport.Field<ToolStripButton>(form, "clkStop");
+                stop.Visible = true;
+                TestSupport.Pressing("No", () => form.Close());
+                keptOpen = !form.IsDisposed && form.Visible;
+                stop.Visible = false;
+                form.Close();
+            }, open);
+            return keptOpen;
+        }
+
+        [Fact]
+        public void RenameAndUndoDialogsStayOpenWhenStoppingIsRefused()
+        {
+            AddFiles("a.txt");
+            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            Assert.True(KeptOpenWhenStoppingIsRefused("frmRenameFiles", () => TestSupport.Click(fMain, "clkRenameAllFiles_Click")));
+
+            TestSupport.Answering("frmRenameFiles", form => TestSupport.Click(form, "clkRenameAll_Click"),
+                () => TestSupport.Click(fMain, "clkRenameAllFiles_Click"));
+            TestSupport.Call(fMain, "CreateUndoHistoryList");
+            ToolStripDropDownButton history = TestSupport.Field<ToolStripDropDownButton>(fMain, "clkUndoRenaming");
+            Assert.True(KeptOpenWhenStoppingIsRefused("frmUndo", () => history.DropDownItems[0].PerformClick()));
+        }
+
+        [Fact]
+        public void AnUndoThatCannotRenameLeavesTheFileAsItIs()
+        {
+            AddFiles("a.txt");
+            AddOption(RenamingOptionType.InsertText, 1, "x_");
+            TestSupport.Answering("frmRenameFiles", form => TestSupport.Click(form, "clkRenameAll_Click"),
+                () => TestSupport.Click(fMain, "clkRenameAllFiles_Click"));
+            TestSupport.NewFile(fFolder, "a.txt");
+
+            TestSupport.Call(fMain, "CreateUndoHistoryList");
+            ToolStripDropDownButton history = TestSupport.Field<ToolStripDropDownButton>(fMain, "clkUndoRenaming");
+            List<string> messages = null;
+            TestSupport.Answering("frmUndo", form => { messages = TestSupport.Pressing("Ignore", () => TestSupport.Click(form, "clkUndoAllChanges_Click")); form.Close(); },
+                () => history.DropDownItems[0].PerformClick());
+
+            Assert.Equal(new[] { "Error" }, messages);
+            Assert.True(File.Exists(Path.Combine(fFolder, "x_a.txt")));
+            Assert.Equal("x_a.txt", Program.FileList[0].InitialFileName);
+            Assert.Single(File.ReadAllLines(Common.UndoFileName));
         }
 
         [Fact]
@@ -397,6 +456,8 @@ namespace PandaBatchFileRenamer.Tests
         public void SafeModeAndClashesBlockRenaming()
         {
             AddFiles("a.txt", "b.txt");
+            string otherFolder = TestSupport.NewFolder();
+            fMain.AddFiles(new List<FileInformation> { new FileInformation(TestSupport.NewFile(otherFolder, "c.txt")) });
             AddOption(RenamingOptionType.RemoveAllText, 0, "Remove all text");
             ToolStripButton renameAll = TestSupport.Field<ToolStripButton>(fMain, "clkRenameAllFiles");
             Assert.True(renameAll.Enabled);
@@ -404,6 +465,8 @@ namespace PandaBatchFileRenamer.Tests
             List<string> messages = TestSupport.DismissingMessages(() => TestSupport.Click(fMain, "mnuValidateFileNames_Click"));
             Assert.Equal(new[] { "Error" }, messages);
             Assert.Equal("New file name is created twice.", Program.FileList[0].ValidationMessage);
+            // The same name in another folder is no clash
+            Assert.Equal("", Program.FileList.Single(file => file.FullInitialFileName.StartsWith(otherFolder)).ValidationMessage);
 
             TestSupport.Click(fMain, "mnuSafeMode_Click");
             TestSupport.Call(fMain, "RefreshList");

@@ -63,6 +63,28 @@ namespace PandaBatchFileRenamer.Tests
             Assert.Empty(listed["("]);
         }
         [Fact]
+        public void AFolderMadeAfterLoadingIsListedOnceWhenItsParentOpensAgain()
+        {
+            TestSupport.Start();
+            using (Form form = new Form())
+            {
+                FolderTreeView tree = new FolderTreeView();
+                form.Controls.Add(tree);
+                tree.InitialiseDirectories();
+                TreeNode root = tree.Nodes.Cast<TreeNode>().First(node => (string)node.Tag == "/");
+                TreeNode temp = root.Nodes.Cast<TreeNode>().First(node => (string)node.Tag == "/tmp");
+                root.Expand();
+                string made = TestSupport.NewFolder();
+                root.Collapse();
+                root.Expand();
+
+                List<string> listed = temp.Nodes.Cast<TreeNode>().Select(node => (string)node.Tag).ToList();
+                Assert.Contains(made, listed);
+                Assert.Equal(listed.Count, listed.Distinct().Count());
+            }
+        }
+
+        [Fact]
         public void FilesAndFoldersDroppedOrOnTheClipboardAreAdded()
         {
             frmMain main = TestSupport.StartMain();

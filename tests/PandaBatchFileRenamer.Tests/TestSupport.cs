@@ -173,6 +173,12 @@ namespace PandaBatchFileRenamer.Tests
             return titles;
         }
 
+        /// <summary>Answers each message box that action opens with the button so labelled.</summary>
+        public static List<string> Pressing(string button, Action action)
+        {
+            return Answering("MessageBoxForm", form => form.Controls.OfType<Button>().First(item => item.Text.Replace("&", "") == button).PerformClick(), action);
+        }
+
         /// <summary>Closes each message box that action opens; returns their titles.</summary>
         public static List<string> DismissingMessages(Action action)
         {

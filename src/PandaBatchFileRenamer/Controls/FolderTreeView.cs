@@ -57,8 +57,15 @@ namespace PandaBatchFileRenamer.Controls
         {
             get { return this.fFolderIcons.ImageSize.Height; }
             // Changing the size of an ImageList discards its images, so setting this after icons
-            // are loaded leaves nodes without icons.
-            set { this.fFolderIcons.ImageSize = new Size(value, value); }
+            // are loaded leaves drive nodes without icons; the shared folder icon goes back in at
+            // index 0.
+            set
+            {
+                this.fFolderIcons.ImageSize = new Size(value, value);
+                if (this.fFolderIcons.Images.Count == 0)
+                    using (Icon folderIcon = WindowsFileIcon.GetIcon(AddPathDelmiter(Environment.GetFolderPath(Environment.SpecialFolder.Desktop))))
+                        this.fFolderIcons.Images.Add(folderIcon);
+            }
         }
 
         /// <summary>
@@ -176,7 +183,8 @@ namespace PandaBatchFileRenamer.Controls
         public void AddDrive(string driveLetter)
         {
             DriveInfo drive = new DriveInfo(driveLetter);
-            foreach (TreeNode node in this.Nodes)
+            // A copy is enumerated, so removing a node does not skip the next one
+            foreach (TreeNode node in new ArrayList(this.Nodes))
             {
                 if (node.Level != 0)
                     continue;
@@ -187,10 +195,8 @@ namespace PandaBatchFileRenamer.Controls
                 // such as "D:\", to match; the compare ignores case.
                 if (string.Compare(node.Tag.ToString(), driveLetter, true) == 0)
                 {
-                    // drive already exists
+                    // drive already exists: it is removed, and a new node takes its place below
                     node.Nodes.Clear();
-                    // Removing during foreach makes the enumeration fail, and no replacement node
-                    // is inserted in this branch.
                     this.Nodes.Remove(node);
                 }
                 else if (string.Compare(node.Tag.ToString(), driveLetter, true) > 0)
@@ -199,12 +205,17 @@ namespace PandaBatchFileRenamer.Controls
                     string label = this.GetVolumeLabel(drive);
                     TreeNode driveNode = this.CreateFolderNode(label, driveLetter, false);
                     // Inserting before the first drive whose path sorts later keeps drives in
-                    // alphabetical order; when none sorts later, nothing is added.
+                    // alphabetical order.
                     this.Nodes.Insert(node.Index, driveNode);
                     this.GetFolders(driveNode);
-                    break;
+                    return;
                 }
             }
+
+            // No drive sorts later, so the new drive goes at the end
+            TreeNode lastDriveNode = this.CreateFolderNode(this.GetVolumeLabel(drive), driveLetter, false);
+            this.Nodes.Add(lastDriveNode);
+            this.GetFolders(lastDriveNode);
         }
 
         /// <summary>
@@ -352,6 +363,7 @@ namespace PandaBatchFileRenamer.Controls
             // stayed the same is not picked up.
             if (arrayList.Count == parentNode.Nodes.Count)
                 return; // node already loaded
+            parentNode.Nodes.Clear();
             foreach (string folder in arrayList)
             {
                 // Caption is the folder's own name.

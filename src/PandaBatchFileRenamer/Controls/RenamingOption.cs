@@ -453,16 +453,19 @@ namespace PandaBatchFileRenamer.Controls
             if (column.ColumnType == ColumnType.Help)
             {
                 Rectangle cellBounds = e.CellBounds;
-                Size imageSize = Resources.BlackDownArrow.Size;
+                // Each read of the resource makes a new bitmap, so it is read once and released
+                Bitmap arrow = Resources.BlackDownArrow;
+                Size imageSize = arrow.Size;
                 int x = imageSize.Width;
                 // The image is centred: left + width/2 - imageWidth/2. For example, a cell at 100
                 // that is 20 wide with an 8 px image gives 106. Each half is truncated separately.
                 x = cellBounds.Left + (int)(cellBounds.Width / 2.0) - (int)(x / 2.0);
-                int y = Resources.BlackDownArrow.Size.Height;
+                int y = arrow.Size.Height;
                 y = cellBounds.Top + (int)(cellBounds.Height / 2.0) - (int)(y / 2.0);
 
                 // The extra pixel moves the arrow down slightly from true centre.
-                e.Graphics.DrawImage(Resources.BlackDownArrow, x, y + 1);
+                e.Graphics.DrawImage(arrow, x, y + 1);
+                arrow.Dispose();
             }
         }
 
