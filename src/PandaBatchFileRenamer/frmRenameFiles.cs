@@ -177,8 +177,7 @@ namespace PandaBatchFileRenamer
         {
             if (Common.MessageStopProcess(clkStop) == DialogResult.No)
             {
-                // No also comes back when no run is going on; only a declined stop keeps the form
-                e.Cancel = clkStop.Visible;
+                e.Cancel = true;
             }
             else
             {

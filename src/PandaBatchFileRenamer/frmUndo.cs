@@ -181,8 +181,7 @@ namespace PandaBatchFileRenamer
 			// Check if we are currently renaming file and want to abort.
 			if (Common.MessageStopProcess(clkStop) == DialogResult.No)
 			{
-				// No also comes back when no run is going on; only a declined stop keeps the form
-				e.Cancel = clkStop.Visible;
+				e.Cancel = true;
 				return;
 			}
 			else

@@ -694,7 +694,8 @@ namespace PandaBatchFileRenamer.Classes
         return MessageBox.Show(message, "Abort".Translate(), MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2);
       }
 
-      return DialogResult.No;
+      // With no process running there is nothing to keep going
+      return DialogResult.Yes;
     }
 
     public static void ShowErrorMessage(string errorMessage)

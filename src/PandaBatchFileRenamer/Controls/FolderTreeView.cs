@@ -39,7 +39,14 @@ namespace PandaBatchFileRenamer.Controls
             this.fFolderIcons.ImageSize = new Size(16, 16);
             this.fFolderIcons.TransparentColor = Color.Transparent;
             this.ImageList = this.fFolderIcons;
+            this.AddFolderIcon();
+        }
 
+        /// <summary>
+        /// Adds the shared folder icon to the image list
+        /// </summary>
+        private void AddFolderIcon()
+        {
             Icon folderIcon;
             // The desktop icon is fetched once and reused as the generic folder icon for every
             // non-drive node.
@@ -63,8 +70,7 @@ namespace PandaBatchFileRenamer.Controls
             {
                 this.fFolderIcons.ImageSize = new Size(value, value);
                 if (this.fFolderIcons.Images.Count == 0)
-                    using (Icon folderIcon = WindowsFileIcon.GetIcon(AddPathDelmiter(Environment.GetFolderPath(Environment.SpecialFolder.Desktop))))
-                        this.fFolderIcons.Images.Add(folderIcon);
+                    this.AddFolderIcon();
             }
         }
 
