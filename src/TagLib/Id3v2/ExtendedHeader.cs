@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Id3v2
+namespace TagLib.Id3v2
 {
 	public class ExtendedHeader : ICloneable
 	{

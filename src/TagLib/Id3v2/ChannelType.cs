@@ -1,6 +1,6 @@
-using MusicTag;
+using TagLib;
 
-namespace MusicTag.Id3v2 {
+namespace TagLib.Id3v2 {
 	/// <summary>
 	/// Values run by position, Other 0 through Subwoofer 8; do not reorder.
 	/// </summary>

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-namespace MusicTag.Mpeg4
+namespace TagLib.Mpeg4
 {
     /// <summary>
     /// Sample table box whose child boxes are read once, when the box is constructed.
@@ -17,7 +17,7 @@ namespace MusicTag.Mpeg4
         /// <param name="header">A structure containing the header to use for this instance.</param>
         /// <param name="file">A <see cref="File" /> object containing the file from which to read.</param>
         /// <param name="handler">A <see cref="IsoHandlerBox" /> object to use as parent.</param>
-        public IsoSampleTableBox(BoxHeader header, MusicTag.File file,
+        public IsoSampleTableBox(BoxHeader header, TagLib.File file,
             IsoHandlerBox handler)
             : base (header, handler)
         {

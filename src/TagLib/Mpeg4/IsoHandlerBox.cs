@@ -1,11 +1,11 @@
 using System;
 
-namespace MusicTag.Mpeg4 {
+namespace TagLib.Mpeg4 {
     public class IsoHandlerBox : FullBox {
         private ByteVector handler_type;
         private string name;
 
-        public IsoHandlerBox(BoxHeader header, MusicTag.File file,
+        public IsoHandlerBox(BoxHeader header, TagLib.File file,
             IsoHandlerBox handler)
             : base(header, file, handler) {
             if (file == null)

@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Ape
+namespace TagLib.Ape
 {
 	public enum CompressionLevel
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Asf {
+namespace TagLib.Asf {
 	/// <summary>
 	/// No explicit values, so the order fixes the numbers: Unicode 0 through Guid 6.
 	/// </summary>

@@ -1,6 +1,6 @@
-using MusicTag.Id3v2;
+using TagLib.Id3v2;
 
-namespace MusicTag.Id3v2 {
+namespace TagLib.Id3v2 {
 	/// <summary>
 	/// Implicit numbering runs from Other 0 to ImageUrls 8; keep the order.
 	/// </summary>

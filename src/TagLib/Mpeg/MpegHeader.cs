@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Mpeg {
+namespace TagLib.Mpeg {
 	public enum Version : int {
 		Unknown = -1,
 		/// <summary>

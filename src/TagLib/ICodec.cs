@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag
+namespace TagLib
 {
 	public interface ICodec
 	{

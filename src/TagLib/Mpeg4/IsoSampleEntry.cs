@@ -1,10 +1,10 @@
 using System;
 
-namespace MusicTag.Mpeg4 {
+namespace TagLib.Mpeg4 {
     public class IsoSampleEntry : Box {
         private ushort data_reference_index;
 
-        public IsoSampleEntry(BoxHeader header, MusicTag.File file,
+        public IsoSampleEntry(BoxHeader header, TagLib.File file,
             IsoHandlerBox handler)
             : base(header, handler) {
             if (file == null)

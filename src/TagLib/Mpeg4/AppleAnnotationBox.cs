@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace MusicTag.Mpeg4 {
+namespace TagLib.Mpeg4 {
     /// <summary>
     /// A container box. Its children are read from the file when it is constructed from a header,
     /// and start out empty when it is built from a type alone.
@@ -9,7 +9,7 @@ namespace MusicTag.Mpeg4 {
     public class AppleAnnotationBox : Box {
         private IEnumerable<Box> children;
 
-        public AppleAnnotationBox(BoxHeader header, MusicTag.File file,
+        public AppleAnnotationBox(BoxHeader header, TagLib.File file,
             IsoHandlerBox handler)
             : base(header, handler) {
             if (file == null)

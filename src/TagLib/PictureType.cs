@@ -1,4 +1,4 @@
-namespace MusicTag {
+namespace TagLib {
 	/// <summary>
 	/// Numbered by position from Other 0 to PublisherLogo 20; inserting a member shifts the values.
 	/// </summary>

@@ -1,4 +1,4 @@
-namespace MusicTag.Flac
+namespace TagLib.Flac
 {
 	/// <summary>
 	/// Values follow declaration order, StreamInfo 0 through Picture 6; reordering changes them.

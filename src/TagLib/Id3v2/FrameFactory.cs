@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace MusicTag.Id3v2
+namespace TagLib.Id3v2
 {
 	public static class FrameFactory
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Ogg {
+namespace TagLib.Ogg {
 	/// <summary>
 	/// The values are separate bits, so first and last page together give 6.
 	/// </summary>

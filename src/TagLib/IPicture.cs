@@ -1,4 +1,4 @@
-namespace MusicTag
+namespace TagLib
 {
 	public interface IPicture
 	{

@@ -1,6 +1,6 @@
 using System;
 
-namespace MusicTag.Id3v2 {
+namespace TagLib.Id3v2 {
 	/// <summary>
 	///    This class extends <see cref="Frame" /> to implement Unique
 	///    File Identifier support.

@@ -1,7 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 
-namespace MusicTag {
+namespace TagLib {
 	/// <summary>
 	///    This class extends <see cref="Exception" /> to provide an
 	///    exception to be thrown when a media file type is read or used

@@ -1,7 +1,7 @@
 using System;
-using MusicTag.Id3v2;
+using TagLib.Id3v2;
 
-namespace MusicTag.Id3v2
+namespace TagLib.Id3v2
 {
 	[Flags]
 	public enum HeaderFlags : byte {

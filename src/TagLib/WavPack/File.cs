@@ -1,8 +1,8 @@
 using System;
 using System.IO;
-using MusicTag.NonContainer;
+using TagLib.NonContainer;
 
-namespace MusicTag.WavPack
+namespace TagLib.WavPack
 {
 	/// <summary>
 	/// These attributes tie the "wv" extension and the audio/x-wavpack type to this class when a
