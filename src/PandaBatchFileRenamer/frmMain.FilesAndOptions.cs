@@ -205,19 +205,19 @@ namespace PandaBatchFileRenamer
 
         private void mnuCopyFileNameToClipboard_Click(object sender, EventArgs e)
         {
-            var ulFile = Program.FileList[(grdFiles.SelectedRows[0].Index)];
-            Clipboard.SetText(ulFile.InitialFileName);
+            var fileInfo = Program.FileList[grdFiles.SelectedRows[0].Index];
+            Clipboard.SetText(fileInfo.InitialFileName);
         }
 
         private void mnuEditFileProperties_Click(object sender, EventArgs e)
         {
-            int controlId = grdFiles.SelectedRows[0].Index;
-            var ulFile = Program.FileList[(controlId)];
-            var strFile = ulFile.FullInitialFileName;
+            int rowIndex = grdFiles.SelectedRows[0].Index;
+            var fileInfo = Program.FileList[rowIndex];
+            var filePath = fileInfo.FullInitialFileName;
             DllImport.SHELLEXECUTEINFO lpExecInfo = new DllImport.SHELLEXECUTEINFO();
             lpExecInfo.cbSize = Marshal.SizeOf(lpExecInfo);
             lpExecInfo.lpVerb = "properties";
-            lpExecInfo.lpFile = strFile;
+            lpExecInfo.lpFile = filePath;
             lpExecInfo.nShow = 5;
             lpExecInfo.fMask = 8 | 4;
             DllImport.ShellExecuteEx(ref lpExecInfo);
@@ -225,23 +225,23 @@ namespace PandaBatchFileRenamer
 
         private void mnuOpenFile_Click(object sender, EventArgs e)
         {
-            var controlId = grdFiles.SelectedRows[0].Index;
-            var ulFile = Program.FileList[(controlId)];
-            var strFile = ulFile.FullInitialFileName;
+            var rowIndex = grdFiles.SelectedRows[0].Index;
+            var fileInfo = Program.FileList[rowIndex];
+            var filePath = fileInfo.FullInitialFileName;
             // Checks that the file is still there before opening it, because it may have been
             // moved since it was added to the list.
-            if (!File.Exists(strFile))
+            if (!File.Exists(filePath))
             {
-                Common.ShowErrorMessage("Unable to find file".Translate() + ": " + strFile);
+                Common.ShowErrorMessage("Unable to find file".Translate() + ": " + filePath);
                 return;
             }
-            Common.Start(strFile);
+            Common.Start(filePath);
         }
 
         private void mnuExploreFileLocation_Click(object sender, EventArgs e)
         {
-            var controlId = grdFiles.SelectedRows[0].Index;
-            var fileInfo = Program.FileList[(controlId)];
+            var rowIndex = grdFiles.SelectedRows[0].Index;
+            var fileInfo = Program.FileList[rowIndex];
             var filePath = fileInfo.FullInitialFileName;
 
             // explorer.exe is started only when the file exists, with the path quoted after
@@ -279,7 +279,7 @@ namespace PandaBatchFileRenamer
             {
                 foreach (DataGridViewRow row in grdFiles.SelectedRows)
                 {
-                    Program.FileList[(row.Index)].PendingDelete = true;
+                    Program.FileList[row.Index].PendingDelete = true;
                 }
                 RemovePendingDeleteFiles();
                 // The grid runs in virtual mode, so its row count has to be set again to match the
@@ -482,8 +482,7 @@ namespace PandaBatchFileRenamer
             e.Handled = true;
             // Set column size for filename length...
             int newWidth;
-            var h = grdFiles.Columns[e.ColumnIndex].HeaderText;
-            var headerWidth = Common.GetTextSize(h, grdFiles);
+            var headerWidth = Common.GetTextSize(grdFiles.Columns[e.ColumnIndex].HeaderText, grdFiles);
             // The width is the widest of the header text plus 30 pixels and each final file name.
             // A header 70 pixels wide and names up to 90 wide give 100.
             newWidth = (headerWidth.Width + 30);
@@ -883,7 +882,7 @@ namespace PandaBatchFileRenamer
             {
                 return;
             }
-            var fileInfo = Program.FileList[(itemIndex)];
+            var fileInfo = Program.FileList[itemIndex];
 
             using (var frm = new frmFilePrompt())
             {
@@ -907,7 +906,7 @@ namespace PandaBatchFileRenamer
                         if (operationResult == DialogResult.OK)
                         {
                             // Undo information...
-                            var appendId = DateTime.Now.ToString("yyyyMMddHHmmss");
+                            var appendId = DateTime.Now.ToString(Common.UndoTimeStampFormat);
                             Common.UndoFileAppendRename(appendId, fileInfo.FullInitialFileName, fileName);
                             // The stored file details are updated only after the rename on disk
                             // reports OK.
@@ -992,7 +991,7 @@ namespace PandaBatchFileRenamer
                 fFormLargeImage.DisplayLargeImage("");
                 return;
             }
-            var fileInfo = Program.FileList[(grdFiles.SelectedRows[0].Index)];
+            var fileInfo = Program.FileList[grdFiles.SelectedRows[0].Index];
             fFormLargeImage.DisplayLargeImage(fileInfo.FullInitialFileName);
         }
 
