@@ -55,7 +55,7 @@ namespace PandaBatchFileRenamer
                 // The first 14 characters of each line form the yyyyMMddHHmmss key. The Substring
                 // calls below throw ArgumentOutOfRangeException for a key shorter than 14
                 // characters.
-                vKey = vHistoryText.Left("yyyyMMddHHmmss".Length);
+                vKey = vHistoryText.Left(Common.UndoTimeStampFormat.Length);
                 if (vKeys.TryGetValue(vKey, out vCount))
                 {
                     vCount++;

@@ -205,7 +205,7 @@ namespace PandaBatchFileRenamer {
         protected override void WndProc(ref Message m)
         { 
             //If copy-data command (from shell extension), process    
-            if (m.Msg == 0x4A) 
+            if (m.Msg == ExeMessenger.WM_COPYDATA) 
             { 
                 //Process message   
                 ArrayList array = ExeMessenger.ProcessWM_COPYDATA(m); 
@@ -290,8 +290,8 @@ namespace PandaBatchFileRenamer {
             }
 
             //Set position of Add Files Message
-            lblFilesAdded.Left = (int)((grdFiles.Width - lblFilesAdded.Width) / 2);
-            lblFilesAdded.Top = (int)((grdFiles.Height - lblFilesAdded.Height) / 2);
+            lblFilesAdded.Left = (grdFiles.Width - lblFilesAdded.Width) / 2;
+            lblFilesAdded.Top = (grdFiles.Height - lblFilesAdded.Height) / 2;
 
             //Extract Icons from Update List
             tmrIcons.Enabled = true;

@@ -87,7 +87,7 @@ namespace PandaBatchFileRenamer
                 DialogResult dialogResult;
 
                 // One stamp per click, so every rename from this run goes under the same undo key.
-                String undoFileDate = DateTime.Now.ToString("yyyyMMddHHmmss");
+                String undoFileDate = DateTime.Now.ToString(Common.UndoTimeStampFormat);
 
                 // Clear any earlier Stop, so it does not end this new run.
                 fStopRenaming = false;

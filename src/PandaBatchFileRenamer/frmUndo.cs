@@ -139,13 +139,11 @@ namespace PandaBatchFileRenamer
 
 			foreach (string undoItem in undoItems)
 			{
-				_ = undoItem.Left("yyyyMMddHHmmss".Length);
-
 				// Convert list to array...
 				string[] rename = undoItem.Split('*');
 
 				// Ignore items that are not part of the current rename task...
-				if (rename[0] != fStartDate.ToString("yyyyMMddHHmmss")) continue;
+				if (rename[0] != fStartDate.ToString(Common.UndoTimeStampFormat)) continue;
 
 				// Each kept line must hold at least three '*'-separated fields. The two names are
 				// passed in the reverse of their order in the line.
@@ -552,7 +550,7 @@ namespace PandaBatchFileRenamer
 				// One stamp for the whole run makes every reversal log as a single session. It
 				// uses the same format that frmUndo_Shown matches against, so this undo can itself
 				// be undone later.
-				string undoLogTimeDate = DateTime.Now.ToString("yyyyMMddHHmmss");
+				string undoLogTimeDate = DateTime.Now.ToString(Common.UndoTimeStampFormat);
 
 				DialogResult result;
 				for (int i = 0; i < grdFiles.RowCount; i++)

@@ -277,7 +277,7 @@ namespace PandaBatchFileRenamer.Classes
             // A length larger than the string returns the whole string. Null or empty input
             // returns "".
             if (value == null || value == "") { return ""; }
-            return value.Substring(value.Length - Math.Min(value.Length, length)); ;
+            return value.Substring(value.Length - Math.Min(value.Length, length));
         }
 
         ///<summary>
@@ -291,7 +291,7 @@ namespace PandaBatchFileRenamer.Classes
             // A length larger than the string returns the whole string. Null or empty input
             // returns "".
             if (value == null || value == "") { return ""; }
-            return value.Substring(0, Math.Min(value.Length, length)); ;
+            return value.Substring(0, Math.Min(value.Length, length));
         }
 
     }

@@ -1107,7 +1107,7 @@ namespace PandaBatchFileRenamer.Controls
             grdRenamingOption.RowCount = 1;
             // Text cells start with the translated placeholder between the › ‹ marks, drawn in
             // grey. ContainsDefaultText and FilterDefaultValue handle this placeholder.
-            grdRenamingOption[columnDetail.Index, 0].Value = "› " + ExtensionString.Translate(defaultValue) + " ‹";
+            grdRenamingOption[columnDetail.Index, 0].Value = OptionFunctions.DefaultTextStart + ExtensionString.Translate(defaultValue) + OptionFunctions.DefaultTextEnd;
 
             return columnDetail;
         }
@@ -1150,7 +1150,7 @@ namespace PandaBatchFileRenamer.Controls
             grdRenamingOption.Columns.Add(columnDetail);
 
             grdRenamingOption.RowCount = 1;
-            grdRenamingOption[columnDetail.Index, 0].Value = "› " + ExtensionString.Translate(defaultValue) + " ‹";
+            grdRenamingOption[columnDetail.Index, 0].Value = OptionFunctions.DefaultTextStart + ExtensionString.Translate(defaultValue) + OptionFunctions.DefaultTextEnd;
 
             return columnDetail;
         }

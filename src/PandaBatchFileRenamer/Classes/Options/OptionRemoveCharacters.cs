@@ -34,7 +34,7 @@ namespace PandaBatchFileRenamer.Classes.Options
 
             // Convert strings to usable values
             fCharacterList = fNoDuplicates.ToCharArray();
-            fApplyTo = ((string)values[3]).ToApplyTo();
+            fApplyTo = values[3].ToApplyTo();
         }
 
         #region IOptionInterface Members
