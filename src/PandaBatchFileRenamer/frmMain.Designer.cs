@@ -668,7 +668,7 @@ namespace PandaBatchFileRenamer
 			this.mnuOptionList.Size = new System.Drawing.Size(77, 22);
 			this.mnuOptionList.Text = "Option list";
 			this.mnuOptionList.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-			this.mnuOptionList.DropDownOpening += new System.EventHandler(this.mnuRenamingOption_DropDownOpening);
+			this.mnuOptionList.DropDownOpening += new System.EventHandler(this.mnuOptionList_DropDownOpening);
 			// 
 			// mnuEnableAllRenamingOptions
 			// 
@@ -1401,7 +1401,7 @@ namespace PandaBatchFileRenamer
 			this.mnuRenamingOptions.Name = "mnuRenamingOptions";
 			this.mnuRenamingOptions.Size = new System.Drawing.Size(122, 22);
 			this.mnuRenamingOptions.Text = "Renaming options";
-			this.mnuRenamingOptions.DropDownOpening += new System.EventHandler(this.mnuRenaingOptions_DropDownOpening);
+			this.mnuRenamingOptions.DropDownOpening += new System.EventHandler(this.mnuRenamingOptions_DropDownOpening);
 			// 
 			// toolStripSeparator5
 			// 

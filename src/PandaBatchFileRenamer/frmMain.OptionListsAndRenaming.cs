@@ -65,9 +65,9 @@ namespace PandaBatchFileRenamer
             if (e.Effect == DragDropEffects.All)
             {
                 // Convert the file list to an ArrayList
-                ArrayList ls = new ArrayList(e.Data.GetData(DataFormats.FileDrop) as string[]);
+                ArrayList list = new ArrayList(e.Data.GetData(DataFormats.FileDrop) as string[]);
                 // Add the files to the list
-                AddFilesFromExplorer(ref ls);
+                AddFilesFromExplorer(ref list);
             }
         }
 
@@ -138,7 +138,7 @@ namespace PandaBatchFileRenamer
 
 
         // Code specific to option lists
-        private void mnuRenaingOptions_DropDownOpening(object sender, EventArgs e)
+        private void mnuRenamingOptions_DropDownOpening(object sender, EventArgs e)
         {
             DisplayOptionLists();
         }

@@ -135,7 +135,7 @@ namespace PandaBatchFileRenamer
             this.Close();
         }
 
-        private void mnuRenamingOption_DropDownOpening(object sender, EventArgs e)
+        private void mnuOptionList_DropDownOpening(object sender, EventArgs e)
         {
             bool vStatus;
 

@@ -514,7 +514,7 @@ namespace PandaBatchFileRenamer.Tests
             TestSupport.Click(fMain, "mnuDisableAllRenamingOptions_Click");
             Assert.Equal("a.txt", Program.FileList[0].FinalFileName);
 
-            TestSupport.Click(fMain, "mnuRenamingOption_DropDownOpening");
+            TestSupport.Click(fMain, "mnuOptionList_DropDownOpening");
             TestSupport.Field<ToolStripMenuItem>(fMain, "mnuEnableAllRenamingOptions").PerformClick();
 
             Assert.Equal("x_a.txt", Program.FileList[0].FinalFileName);
