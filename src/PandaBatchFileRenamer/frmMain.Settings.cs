@@ -17,8 +17,6 @@ namespace PandaBatchFileRenamer
 {
 	public partial class frmMain : Form
     {
-        #region New code
-
         private void CreateUndoHistoryList()
         {
             ArrayList vHistory = new ArrayList();
@@ -180,10 +178,10 @@ namespace PandaBatchFileRenamer
                             // other text, older or newer, offers the download.
                             if (vVersion.ToUpper() != Properties.Settings.Default.Version.ToUpper())
                             {
-                                vMessage = "Download new version?".Translate();
-                                vTitle = "There is a new version of Panda Batch File Renamer available to download.".Translate() + Environment.NewLine + Environment.NewLine +
+                                vTitle = "Download new version?".Translate();
+                                vMessage = "There is a new version of Panda Batch File Renamer available to download.".Translate() + Environment.NewLine + Environment.NewLine +
                                             "Would you like to download it now?".Translate();
-                                vResult = MessageBox.Show(vTitle, vMessage, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+                                vResult = MessageBox.Show(vMessage, vTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
                                 if (vResult == DialogResult.Yes)
                                 {
                                     Classes.Common.Start("http://www.renamer-vendor.example/panda-batch-file-renamer.html");
@@ -191,9 +189,9 @@ namespace PandaBatchFileRenamer
                             }
                             if (vVersion.ToUpper() == Properties.Settings.Default.Version.ToUpper())
                             {
-                                vMessage = "Version checked".Translate();
-                                vTitle = "Your version of Panda Batch File Renamer is currently up-to-date.".Translate();
-                                MessageBox.Show(vTitle, vMessage, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                                vTitle = "Version checked".Translate();
+                                vMessage = "Your version of Panda Batch File Renamer is currently up-to-date.".Translate();
+                                MessageBox.Show(vMessage, vTitle, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                             }
                         }
                     }
@@ -387,8 +385,7 @@ namespace PandaBatchFileRenamer
             vSortable = "TRUE";
             if (column.SortMode == DataGridViewColumnSortMode.NotSortable)
                 vSortable = "FALSE";
-            var vVisibility = column.Visible;
-            vVisible = vVisibility.ToString().ToUpper();
+            vVisible = column.Visible.ToString().ToUpper();
             // A disabled menu item is stored as VISIBLE=LOCK instead of TRUE or FALSE.
             if (vMenuItem.Enabled == false)
                 vVisible = "LOCK";
@@ -538,7 +535,5 @@ namespace PandaBatchFileRenamer
             }
             base.Dispose(disposing);
         }
-
-        #endregion
 	}
 }
