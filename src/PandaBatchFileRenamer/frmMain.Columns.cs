@@ -171,8 +171,7 @@ namespace PandaBatchFileRenamer
         {
             string[] fields;
             string[] parts;
-            string value;
-            string def;
+            string message;
             string details;
 
             details = PandaBatchFileRenamer.Properties.Settings.Default.ColumnDetails[rowIndex];
@@ -182,13 +181,12 @@ namespace PandaBatchFileRenamer
                 parts = field.Split('=');
                 if (parts[0] == fieldName)
                 {
-                    value = parts[1];
-                    return value;
+                    return parts[1];
                 }
             }
 
-            def = "Unknown column setting: " + fieldName + Environment.NewLine + details;
-            Common.ShowErrorMessage(def);
+            message = "Unknown column setting: " + fieldName + Environment.NewLine + details;
+            Common.ShowErrorMessage(message);
 
             return "";
         }

@@ -325,18 +325,16 @@ namespace PandaBatchFileRenamer.Classes
       // GetHue gives degrees from 0 to 360, but HslToRgb here takes hue as a fraction from 0 to 1.
       hue = colour.GetHue() / 360.0;
       saturation = colour.GetSaturation();
+      // Only column 0 is recoloured. The skin is treated as a one-pixel-wide vertical strip that
+      // the toolbar stretches.
+      for (int y = 0; y < bitmap.Height; y++)
       {
-        // Only column 0 is recoloured. The skin is treated as a one-pixel-wide vertical strip that
-        // the toolbar stretches.
-        for (int y = 0; y < bitmap.Height; y++)
-        {
-          pixelColour = bitmap.GetPixel(0, y);
-          // Each pixel keeps its own luminosity while taking the hue and saturation of the chosen
-          // colour. This keeps the strip's shading under the new tint.
-          lum = pixelColour.GetLumninosity();
-          pixelColour = HslMethods.HslToRgb(hue, saturation, lum);
-          bitmap.SetPixel(0, y, pixelColour);
-        }
+        pixelColour = bitmap.GetPixel(0, y);
+        // Each pixel keeps its own luminosity while taking the hue and saturation of the chosen
+        // colour. This keeps the strip's shading under the new tint.
+        lum = pixelColour.GetLumninosity();
+        pixelColour = HslMethods.HslToRgb(hue, saturation, lum);
+        bitmap.SetPixel(0, y, pixelColour);
       }
 
       return bitmap;
@@ -735,8 +733,7 @@ namespace PandaBatchFileRenamer.Classes
             graphics.DrawImage(iconBitmap, 0, 0, size - 1, size - 1);
           graphics.Flush();
 
-          IntPtr Hdl = bitmap.GetHicon();
-          Icon newIcon = Icon.FromHandle(Hdl);
+          Icon newIcon = Icon.FromHandle(bitmap.GetHicon());
 
           try
           {
@@ -938,25 +935,25 @@ namespace PandaBatchFileRenamer.Classes
               // splitting on its letters and punctuation, leaving the four numbers. A named colour
               // such as "Color [Red]" doesn't give four parts and throws.
               char[] sep = new char[] { 'C', 'o', 'l', 'r', ' ', '[', 'A', '=', 'R', 'G', 'B', ']', ',' };
-              string[] fields2 = settingValue.Split(sep, StringSplitOptions.RemoveEmptyEntries);
-              Settings.Default[settingName] = Color.FromArgb(fields2[0].ToInt(), fields2[1].ToInt(), fields2[2].ToInt(), fields2[3].ToInt());
+              string[] values = settingValue.Split(sep, StringSplitOptions.RemoveEmptyEntries);
+              Settings.Default[settingName] = Color.FromArgb(values[0].ToInt(), values[1].ToInt(), values[2].ToInt(), values[3].ToInt());
               continue;
 
             case "System.Collections.Specialized.StringCollection":
-              fields2 = settingValue.Split('¬');
+              values = settingValue.Split('¬');
               (Settings.Default[settingName] as StringCollection).Clear();
               // An empty collection is saved as an empty value, which holds no item
               if (settingValue != "")
-                (Settings.Default[settingName] as StringCollection).AddRange(fields2);
+                (Settings.Default[settingName] as StringCollection).AddRange(values);
               continue;
 
             case "System.Drawing.Font":
               // Only the name and size are read back from Font.ToString; style and unit revert to
               // their defaults.
               string[] delimiters = new string[] { "[Font: Name=", ", Size=", ", Units" };
-              fields2 = settingValue.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
+              values = settingValue.Split(delimiters, StringSplitOptions.RemoveEmptyEntries);
 
-              Font font = new Font(fields2[0], (float)Convert.ToDouble(fields2[1]));
+              Font font = new Font(values[0], (float)Convert.ToDouble(values[1]));
               Settings.Default[settingName] = font;
               continue;
 
