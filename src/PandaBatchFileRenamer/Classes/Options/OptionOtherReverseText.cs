@@ -29,13 +29,13 @@ namespace PandaBatchFileRenamer.Classes.Options
         }
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string ext, witoutExtension, preText, chosenSegment, postText;
+            string targetText, name, extension, preText, chosenSegment, postText;
 
             // Validating
-            if (!OptionFunctions.SplitFileName(this.fApplyTo, fileName, out preText, out ext, out witoutExtension))
+            if (!OptionFunctions.SplitFileName(this.fApplyTo, fileName, out targetText, out name, out extension))
                 return fileName;
-            // Only preText is cut into three sections; the reversed part is the middle one.
-            if (!OptionFunctions.SplitBySection(preText, fFrom, fFromOffSet, fTo, fToOffSet, out preText, out chosenSegment, out postText))
+            // Only targetText is cut into three sections; the reversed part is the middle one.
+            if (!OptionFunctions.SplitBySection(targetText, fFrom, fFromOffSet, fTo, fToOffSet, out preText, out chosenSegment, out postText))
                 return fileName;
 
             // Manipulating
@@ -43,10 +43,10 @@ namespace PandaBatchFileRenamer.Classes.Options
             // Reverses UTF-16 code units, so surrogate pairs and combining marks come out in the
             // wrong order.
             System.Array.Reverse(chars);
-            // The pieces are joined in this order: ext, preText, reversed segment, postText,
-            // witoutExtension. Example: with an empty ext, a preText of "ab", a segment of "cde",
-            // an empty postText and ".txt" as witoutExtension, the result is "abedc.txt".
-            return ext + preText + new string(chars) + postText + witoutExtension;
+            // The pieces are joined in this order: name, preText, reversed segment, postText,
+            // extension. Example: with an empty name, a preText of "ab", a segment of "cde",
+            // an empty postText and ".txt" as extension, the result is "abedc.txt".
+            return name + preText + new string(chars) + postText + extension;
         }
     }
 }

@@ -29,31 +29,31 @@ namespace PandaBatchFileRenamer.Classes.Options
 
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string fileNamePart, fileNamePartExtended, statement;
-            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out fileNamePart, out statement, out fileNamePartExtended) == false) { return fileName; }
+            string targetText, name, extension;
+            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension) == false) { return fileName; }
 
             // The start is trimmed before the end, and each end loses at most one copy. With Both,
             // "abab" and text "ab" give "", while "ab" alone gives "". Empty text leaves the name
             // unchanged.
             if (fTrimType == TrimType.TheStart || fTrimType == TrimType.Both)
             {
-                if (fileNamePart.StartsWith(fText, fComparisonType))
+                if (targetText.StartsWith(fText, fComparisonType))
                 {
-                    fileNamePart = fileNamePart.Substring(fText.Length);
+                    targetText = targetText.Substring(fText.Length);
                 }
             }
 
             if (fTrimType == TrimType.TheEnd || fTrimType == TrimType.Both)
             {
-                if (fileNamePart.EndsWith(fText, fComparisonType))
+                if (targetText.EndsWith(fText, fComparisonType))
                 {
                     // Removal is by length, so under ignore-case the end that matched is cut
                     // however it is cased.
-                    fileNamePart = fileNamePart.Substring(0, fileNamePart.Length - (fText.Length));
+                    targetText = targetText.Substring(0, targetText.Length - (fText.Length));
                 }
             }
 
-            return (statement + fileNamePart + fileNamePartExtended);
+            return (name + targetText + extension);
         }
     }
 }

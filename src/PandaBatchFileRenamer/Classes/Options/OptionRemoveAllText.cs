@@ -30,11 +30,11 @@ namespace PandaBatchFileRenamer.Classes.Options
 
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string fileNamePart, fileNamePartExtended, statement;
+            string targetText, name, extension;
             // When the name cannot be split for fApplyTo, it is returned unchanged.
-            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out fileNamePart, out statement, out fileNamePartExtended) == false) { return fileName; }
-            // fileNamePart is deliberately dropped here.
-            return statement + fileNamePartExtended;
+            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension) == false) { return fileName; }
+            // targetText is deliberately dropped here.
+            return name + extension;
         }
     }
 }

@@ -45,14 +45,14 @@ namespace PandaBatchFileRenamer.Classes.Options
             if (fCharacterList.Length == 0)
                 return fileName;
 
-            string fileWithoutExtension;
-            string fileNoExtension;
-            string fileExtension;
-            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out fileWithoutExtension, out fileNoExtension, out fileExtension))
+            string targetText;
+            string name;
+            string extension;
+            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension))
                 return fileName;
 
             // Return our updated filename
-            return fileNoExtension + String.Concat(fileWithoutExtension.Split(fCharacterList, StringSplitOptions.None)) + fileExtension;
+            return name + String.Concat(targetText.Split(fCharacterList, StringSplitOptions.None)) + extension;
         }
 
         #endregion

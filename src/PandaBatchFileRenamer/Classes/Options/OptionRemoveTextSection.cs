@@ -58,25 +58,25 @@ namespace PandaBatchFileRenamer.Classes.Options
         //------------------------------------------------------------------------------------------------------------------------
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string NAME;
-            string EXTENSION;
-            string FILENAME;
+            string targetText;
+            string name;
+            string extension;
 
             // When the chosen part cannot be split out, the name is returned untouched.
-            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out FILENAME, out NAME, out EXTENSION))
+            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension))
                 return fileName;
 
             string BEFORESECTION;
             string SECTION;
             string AFTERSECTION;
             //split filename into three parts: before and after the section and the section
-            if (!OptionFunctions.SplitBySection(FILENAME, fFrom, fFromOffSet, fTo, fToOffSet,
+            if (!OptionFunctions.SplitBySection(targetText, fFrom, fFromOffSet, fTo, fToOffSet,
                     out BEFORESECTION, out SECTION, out AFTERSECTION))
                 return fileName;
 
             // SECTION is simply dropped. With BEFORESECTION "ab", section "cd" and AFTERSECTION
-            // "ef" the part becomes "abef", and NAME and EXTENSION are kept around it.
-            return NAME + BEFORESECTION + AFTERSECTION + EXTENSION;
+            // "ef" the part becomes "abef", and name and extension are kept around it.
+            return name + BEFORESECTION + AFTERSECTION + extension;
         }
 
         #endregion Behavior

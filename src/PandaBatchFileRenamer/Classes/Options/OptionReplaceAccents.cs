@@ -24,13 +24,13 @@ namespace PandaBatchFileRenamer.Classes.Options
 
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string fileNamePart, fileNamePartExtended, statement, textStart, textMiddle, textEnd;
-            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out fileNamePart, out statement, out fileNamePartExtended) == false) { return fileName; }
-            if (OptionFunctions.SplitBySection(fileNamePart, fFrom, fFromOffSet, fTo, fToOffSet, out textStart, out textMiddle, out textEnd) == false) { return fileName; }
+            string targetText, name, extension, textStart, textMiddle, textEnd;
+            if (OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension) == false) { return fileName; }
+            if (OptionFunctions.SplitBySection(targetText, fFrom, fFromOffSet, fTo, fToOffSet, out textStart, out textMiddle, out textEnd) == false) { return fileName; }
 
             // Accents are removed only from the chosen section of the selected part, while the
-            // statement, the rest of the part and the extended part are kept exactly as they were.
-            return (statement + textStart + textMiddle.ReplaceAccents() + textEnd + fileNamePartExtended);
+            // name, the rest of the part and the extension are kept exactly as they were.
+            return (name + textStart + textMiddle.ReplaceAccents() + textEnd + extension);
         }
     }
 }

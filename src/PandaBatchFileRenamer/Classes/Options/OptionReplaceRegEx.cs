@@ -28,16 +28,15 @@ namespace PandaBatchFileRenamer.Classes.Options
 
     public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
     {
-      string path, filename, extension;
-      bool ok = OptionFunctions.SplitFileName(fApplyTo, fileName, out filename, out path, out extension);
-      if (ok == false)
+      string targetText, name, extension;
+      if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension))
         return fileName;
 
-      // Only the part picked by ApplyTo is replaced. The path and extension are put back
-      // unchanged, so a pattern can't touch the folder.
-      filename = fRegEx.Replace(filename, fRegWExWith);
+      // Only the part picked by ApplyTo is replaced. The name and extension are put back
+      // unchanged.
+      targetText = fRegEx.Replace(targetText, fRegWExWith);
 
-      return path + filename + extension;
+      return name + targetText + extension;
     }
   }
 }

@@ -65,12 +65,12 @@ namespace PandaBatchFileRenamer.Classes.Options
         //------------------------------------------------------------------------------------------------------------------------
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string NAME;
-            string EXTENSION;
-            string FILENAME;
+            string targetText;
+            string name;
+            string extension;
 
             //split filename into three parts: filename, the name and thr extension
-            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out FILENAME, out NAME, out EXTENSION))
+            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension))
                 return fileName;
 
             // First to Seventh map to occurrence numbers 1 to 7, so no occurrence beyond the
@@ -78,25 +78,25 @@ namespace PandaBatchFileRenamer.Classes.Options
             switch (fOccurrence)
             {
                 case Occurrence.All:
-                    // Only the FILENAME part is searched. NAME before it and EXTENSION after it
+                    // Only the targetText part is searched. name before it and extension after it
                     // are put back unchanged.
-                    return NAME + FILENAME.ReplaceAll(fReplace, fWith, fComparisonType) + EXTENSION;
+                    return name + targetText.ReplaceAll(fReplace, fWith, fComparisonType) + extension;
                 case Occurrence.First:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 1) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 1) + extension;
                 case Occurrence.Second:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 2) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 2) + extension;
                 case Occurrence.Third:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 3) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 3) + extension;
                 case Occurrence.Fourth:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 4) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 4) + extension;
                 case Occurrence.Fifth:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 5) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 5) + extension;
                 case Occurrence.Sixth:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 6) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 6) + extension;
                 case Occurrence.Seventh:
-                    return NAME + FILENAME.ReplaceNth(fReplace, fWith, fComparisonType, 7) + EXTENSION;
+                    return name + targetText.ReplaceNth(fReplace, fWith, fComparisonType, 7) + extension;
                 case Occurrence.Last:
-                    return NAME + FILENAME.ReplaceLast(fReplace, fWith, fComparisonType) + EXTENSION;
+                    return name + targetText.ReplaceLast(fReplace, fWith, fComparisonType) + extension;
                 // The error message is shown once for every file parsed with this option, and each
                 // name is left unchanged.
                 default:

@@ -63,27 +63,27 @@ namespace PandaBatchFileRenamer.Classes.Options
 		//------------------------------------------------------------------------------------------------------------------------
         public string Parse(string fileName, int rowIndex, FileInformation fileDetail, int fileCount)
         {
-            string NAME;
-            string EXTENSION;
-            string FILENAME;
+            string targetText;
+            string name;
+            string extension;
 
             // When the chosen part cannot be split out, the name is returned untouched rather than
             // half renamed.
-            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out FILENAME, out NAME, out EXTENSION))
+            if (!OptionFunctions.SplitFileName(fApplyTo, fileName, out targetText, out name, out extension))
                 return fileName;
 
             string BEFORESECTION;
             string SECTION;
             string AFTERSECTION;
             //split filename into three parts: before and after the section and the section
-            if (!OptionFunctions.SplitBySection(FILENAME, fFrom, fFromOffSet, fTo, fToOffSet,
+            if (!OptionFunctions.SplitBySection(targetText, fFrom, fFromOffSet, fTo, fToOffSet,
                    out BEFORESECTION, out SECTION, out AFTERSECTION))
                 return fileName;
 
-            // SECTION is left out and fWith goes in its place, with NAME and EXTENSION put back
+            // SECTION is left out and fWith goes in its place, with name and extension put back
             // around the result. With BEFORESECTION "ab", section "cd", AFTERSECTION "ef" and With
             // "X" the part becomes "abXef".
-            return NAME + BEFORESECTION + fWith + AFTERSECTION + EXTENSION;
+            return name + BEFORESECTION + fWith + AFTERSECTION + extension;
         }
 
         #endregion Behavior
