@@ -156,8 +156,8 @@ namespace PandaBatchFileRenamer.Classes
 
                     // Each side is zero-padded to 8 digits so an ordinal string sort orders by
                     // width, then height: 640 x 480 gives "0000064000000480".
-                    ImageDimensionsSortString = ImageWidth.ToString().PadLeft(8, '0') +
-                                                ImageHeight.ToString().PadLeft(8, '0');
+                    ImageDimensionsSortString = ImageWidth.PadLeft(8, '0') +
+                                                ImageHeight.PadLeft(8, '0');
                 }
                 catch { }
             }
