@@ -78,7 +78,7 @@ namespace PandaBatchFileRenamer.Classes
             {
                 for (int i = 0; i < allProcesses.Length; i++)
                 {
-                    Process testProcess = (Process)allProcesses[i];
+                    Process testProcess = allProcesses[i];
 
                     // Ignore our own process of course and also any process whose name differs
                     if (currentProcess.Id != testProcess.Id && testProcess.ProcessName == ProcessName)

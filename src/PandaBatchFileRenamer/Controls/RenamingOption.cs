@@ -389,11 +389,11 @@ namespace PandaBatchFileRenamer.Controls
             grdRenamingOption.SelectionChanged -= grdMain_SelectionChanged;
             try
             {
-            if (grdRenamingOption.CurrentCell != null)
-            {
-                AdjustSelectedCell(grdRenamingOption.CurrentCell.ColumnIndex);
-                fPreviousCell = grdRenamingOption.CurrentCell;
-            }
+                if (grdRenamingOption.CurrentCell != null)
+                {
+                    AdjustSelectedCell(grdRenamingOption.CurrentCell.ColumnIndex);
+                    fPreviousCell = grdRenamingOption.CurrentCell;
+                }
             }
             finally
             {
@@ -609,7 +609,7 @@ namespace PandaBatchFileRenamer.Controls
                 }
             }
 
-            if (column.ColumnType == 0)
+            if (column.ColumnType == ColumnType.DateFormat)
             {
                 ShowTip(Common.ViewHelpForm);
             }
