@@ -220,8 +220,8 @@ namespace PandaBatchFileRenamer
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
             this.StartPosition = System.Windows.Forms.FormStartPosition.Manual;
             this.Text = "Rename files";
-            this.Shown += new System.EventHandler(this.frmRenaming_Shown);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRenaming_FormClosing);
+            this.Shown += new System.EventHandler(this.frmRenameFiles_Shown);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmRenameFiles_FormClosing);
             this.conMainBottom.ResumeLayout(false);
             this.conMainBottom.PerformLayout();
             this.ResumeLayout(false);

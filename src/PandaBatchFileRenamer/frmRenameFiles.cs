@@ -33,7 +33,7 @@ namespace PandaBatchFileRenamer
             Program.Languages.ApplyLanguageToForm(this);
         }
 
-        private void frmRenaming_Shown(object sender, EventArgs e)
+        private void frmRenameFiles_Shown(object sender, EventArgs e)
         {
             // The bar runs 0 to count-1 and the label adds 1 to both ends; with 5 selected files
             // it shows "File 1 of 5".
@@ -173,7 +173,7 @@ namespace PandaBatchFileRenamer
             clkStop.Visible = !enabled && !fRenamingDone && renameEvent == RenameEvent.All;
         }
 
-        private void frmRenaming_FormClosing(object sender, FormClosingEventArgs e)
+        private void frmRenameFiles_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (Common.MessageStopProcess(clkStop) == DialogResult.No)
             {
