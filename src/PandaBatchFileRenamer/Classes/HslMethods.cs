@@ -93,25 +93,23 @@ namespace PandaBatchFileRenamer.Classes
         {
             double Temp1, Temp2;
             double[] Temp3;
-            int redVal, greenVal;
 
             //If luminosity is 0
             if (hsl.Luminosity == 0)
             {
                 //Set to black
-                redVal = 0;
                 // Zero luminosity is black whatever the hue or saturation.
-                return Color.FromArgb(redVal, redVal, redVal);
+                return Color.FromArgb(0, 0, 0);
             }
 
             //If saturation is 0
             if (hsl.Saturation == 0)
             {
                 //Set up a greyscale
-                greenVal = (int)(hsl.Luminosity * 255);
+                int greyVal = (int)(hsl.Luminosity * 255);
                 // With no saturation the hue has no effect; the cast truncates, so luminosity 0.5
                 // gives grey 127 on every channel.
-                return Color.FromArgb(greenVal, greenVal, greenVal);
+                return Color.FromArgb(greyVal, greyVal, greyVal);
             }
 
             //Set Temp2
