@@ -9,7 +9,7 @@ using Xunit;
 
 namespace PandaBatchFileRenamer.Tests
 {
-    /// <summary>The main window's jobs, through its own handlers.</summary>
+    /// <summary>What the main window does, through its own handlers.</summary>
     public class MainFormTests
     {
         private readonly frmMain fMain;
