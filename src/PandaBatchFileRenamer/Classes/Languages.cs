@@ -95,10 +95,10 @@ namespace PandaBatchFileRenamer.Classes
         {
             // When the stored language already has this title nothing is relabelled, so choosing
             // the active language again does nothing.
-            if (Properties.Settings.Default.Language == ((Language)language).Title()) return;
+            if (Properties.Settings.Default.Language == language.Title()) return;
 
             //Change language of all open forms
-            Properties.Settings.Default.Language = ((Language)language).Title();
+            Properties.Settings.Default.Language = language.Title();
             // The setting is written before any form is relabelled. TranslateLine(string) reads
             // it, so lookups that follow the setting already target the new language. Only forms
             // open at this moment are relabelled here.
