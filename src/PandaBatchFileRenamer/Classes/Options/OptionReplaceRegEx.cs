@@ -4,7 +4,7 @@ namespace PandaBatchFileRenamer.Classes.Options
 {
   public class OptionReplaceRegEx : IOptionInterface
   {
-    private string fRegWExWith;
+    private string fRegExWith;
     private ApplyTo fApplyTo;
     private Regex fRegEx;
 
@@ -15,7 +15,7 @@ namespace PandaBatchFileRenamer.Classes.Options
       if (OptionFunctions.DisplayParameterError(9, "OptionReplaceRegEx", values) == false)
         return;
 
-      fRegWExWith = values[3];
+      fRegExWith = values[3];
 
       // "True" means case-sensitive. Any other value ignores case.
       if (values[5] == "True")
@@ -34,7 +34,7 @@ namespace PandaBatchFileRenamer.Classes.Options
 
       // Only the part picked by ApplyTo is replaced. The name and extension are put back
       // unchanged.
-      targetText = fRegEx.Replace(targetText, fRegWExWith);
+      targetText = fRegEx.Replace(targetText, fRegExWith);
 
       return name + targetText + extension;
     }
