@@ -733,22 +733,27 @@ namespace PandaBatchFileRenamer.Classes
             graphics.DrawImage(iconBitmap, 0, 0, size - 1, size - 1);
           graphics.Flush();
 
-          Icon newIcon = Icon.FromHandle(bitmap.GetHicon());
-
-          try
-          {
-            // The clone keeps the icon after the GetHicon handle is destroyed. Without
-            // DestroyIcon, each call leaks a GDI handle.
-            result = newIcon.Clone() as Icon;
-          }
-          finally
-          {
-            DllImport.DestroyIcon(newIcon.Handle);
-          }
+          result = IconFromBitmap(bitmap);
         }
       }
 
       return result;
+    }
+
+    public static Icon IconFromBitmap(Bitmap bitmap)
+    {
+      Icon newIcon = Icon.FromHandle(bitmap.GetHicon());
+
+      try
+      {
+        // The clone keeps the icon after the GetHicon handle is destroyed. Without
+        // DestroyIcon, each call leaks a GDI handle.
+        return newIcon.Clone() as Icon;
+      }
+      finally
+      {
+        DllImport.DestroyIcon(newIcon.Handle);
+      }
     }
 
     public static void PaintGradientBackground(Rectangle clientRegion, Rectangle clippedRegion, Graphics graphics)

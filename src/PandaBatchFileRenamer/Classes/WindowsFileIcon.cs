@@ -61,10 +61,7 @@ namespace PandaBatchFileRenamer.Classes
         {
             using (Bitmap bitmap = Resources.UnknownFileIcon)
             {
-                IntPtr hIcon = bitmap.GetHicon();
-                Icon icon = (Icon)Icon.FromHandle(hIcon).Clone();
-                DllImport.DestroyIcon(hIcon);
-                return icon;
+                return Common.IconFromBitmap(bitmap);
             }
         }
 
